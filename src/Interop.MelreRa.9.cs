@@ -1,0 +1,2880 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace MelreRa
+{
+
+
+    /// <summary>
+    /// Managed view of a COM dual interface that drives the fiscal printer. ComImport makes the
+    /// runtime supply every member, so this declaration must match the registered type library
+    /// exactly. Early-bound calls go through the vtable slot given by each member's position.
+    /// Inserting, removing or reordering members shifts every later slot and calls the wrong native
+    /// function. Append new members at the end only.
+    /// </summary>
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [Guid("7E8A812A-8339-475A-B122-156AEDAAD08D")]
+    public interface MivolixFPControl___v22
+    {
+        /// <summary>
+        /// Turns an error level and code pair into readable text. The other operations return only
+        /// a short, so this is the way to turn one of their codes into a message. Which level goes
+        /// with which code is decided on the native side.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809462)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetLastErrorDescription([In] short ErrorLevel, [In] int ErrorCode);
+        /// <summary>
+        /// Every member carries InternalCall because a ComImport interface has no managed body; the
+        /// runtime routes the call to the COM object. The DispId must stay equal to the type
+        /// library's value, or late-bound callers reach a different member.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809463)]
+        short opApriCassetto([In] short OperatorCode);
+        /// <summary>
+        /// The paper choice is passed as enumEPS_PAPER, which travels as its underlying integer.
+        /// Adding or renumbering enum members changes what the printer receives.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809464)]
+        short opAlzoCarta([In] short OperatorCode, [In] enumEPS_PAPER TipoCarta);
+        /// <summary>
+        /// Currency marshalling turns the decimal into a 64-bit integer scaled by 10,000, so only
+        /// four decimal places survive. For example, 12.345678m is sent as 12.3457. Amounts beyond
+        /// about ±922 trillion cannot be represented, and the call fails before reaching the
+        /// printer.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809465)]
+        short opAssegno([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+        /// <summary>
+        /// FHidden only hides this member from type-library browsers. It stays callable and keeps
+        /// its vtable slot, so it must not be removed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809466)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        short opAttivazioneEuro([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809467)]
+        short opBloccoTastiera([In] short OperatorCode);
+        /// <summary>
+        /// A default written as "= value" is copied into each caller when the caller is compiled.
+        /// Changing 0.0000m here does not change already built callers until they are rebuilt. An
+        /// amount of zero is what a caller sends when it omits the argument.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809468)]
+        short opContante([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo = 0.0000m);
+        /// <summary>
+        /// The currency code selects a slot on the printer. CurrencyAmount follows the same
+        /// four-decimal Currency rule as the other amounts.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809469)]
+        short opContanteVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount=0.0000m);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809470)]
+        short opCorr([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809471)]
+        short opCredCC([In] short OperatorCode, [In] short NCartaCC);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809472)]
+        short opDatiSNoFisc([In] short OperatorCode, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText);
+        /// <summary>
+        /// The text travels as a BSTR. A null string is passed as a null BSTR, and what the printer
+        /// does with it is decided on the native side.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809473)]
+        short opDescAgg([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Descr);
+        /// <summary>
+        /// The result is a VARIANT unpacked into object, so its runtime type depends on what the
+        /// COM side puts in it. Callers must check the type before casting. Unlike the neighbouring
+        /// operations, this one does not return a short status.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809474)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object opEndSNoFisc([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809475)]
+        short opIniSNoFisc([In] short OperatorCode);
+        /// <summary>
+        /// DisplayType and CursorPosition default to zero. Like every C# default on this interface,
+        /// they are baked into callers at compile time.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809476)]
+        short opMsgVisoreCortesia([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Text, [In] short DisplayType = 0, [In] short CursorPosition = 0);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809477)]
+        short opProgConf([In] short ConfIdx, [In] short ConfValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809478)]
+        short opProgCredCC([In] short NCartaCC, [In] [MarshalAs(UnmanagedType.BStr)] string Description20);
+        /// <summary>
+        /// Date and time go as five separate shorts, not as a DateTime. Nothing here checks that
+        /// they form a real date. For example, 31, 2, 2024, 25, 0 is sent as given.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809479)]
+        short opProgDataOra([In] short dateDD, [In] short dateMM, [In] short dateYYYY, [In] short timeHH, [In] short timeMM);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809480)]
+        short opProgFlag([In] short FlagIdx, [In] short FlagValue);
+        /// <summary>
+        /// Percentage is a single-precision float, so it holds about seven significant digits. For
+        /// example, 0.1f is really 0.100000001. Rounding of such values happens on the printer
+        /// side.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809481)]
+        short opProgOpr([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short CodOprSegr, [In] float Percentage);
+        /// <summary>
+        /// Eleven positional arguments, several of the same type. Swapping Price1, Price2 and
+        /// Price3, or swapping VatCode and PrintoutGroup, still compiles. The same argument order
+        /// is used by SetDepartment.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809482)]
+        short opProgReparto([In] short DepartmentCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price1, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price2, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short SingleItem, [In] short VatCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal PriceLimit, [In] short PrintoutGroup, [In] short GoodsTypologyCollection, [In] [MarshalAs(UnmanagedType.BStr)] string MeasureUnit);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809483)]
+        short opProgRigaInt([In] short HeaderRowIndex, [In] [MarshalAs(UnmanagedType.BStr)] string RowText);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809484)]
+        short opProgTassa([In] short VatCode, [In] float VatPercentage);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809485)]
+        short opProgTicket([In] short NTipoTicket, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal ValoreTicket);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809486)]
+        short opProgValuta([In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.BStr)] string DescValuta, [In] double CurrencyChangeRate);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809487)]
+        short opProgTipoRigaInt([In] short HeaderRowIndex, [In] short RowFont);
+        /// <summary>
+        /// The return value is only a short status. Whatever configuration value is read must be
+        /// fetched afterwards through the read-only Last properties of this interface, so call this
+        /// before reading them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809488)]
+        short opReadConf([In] short ConfIdx);
+        /// <summary>
+        /// Read operations like this one fill state on the COM object rather than returning data.
+        /// Two reads made one after another overwrite that state, so read the results before the
+        /// next call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809489)]
+        short opReadCredCC([In] short NCartaCC);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809490)]
+        short opReadDataOra();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809491)]
+        short opReadFlag([In] short FlagIdx);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809492)]
+        short opReadMatrFisc([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809493)]
+        short opReadOpr([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809494)]
+        short opReadReparto([In] short DepartmentCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809495)]
+        short opReadTassa([In] short VatCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809496)]
+        short opReadTicket([In] short NTipoTicket);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809497)]
+        short opReadValuta([In] short CurrencyCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809498)]
+        short opReadTipoRigaInt([In] short HeaderRowIndex);
+        /// <summary>
+        /// ProductCode defaults to a forty-character string of zeros, and PriceKind defaults to 1.
+        /// Both are compile-time defaults fixed in each caller. Description20 names a field that
+        /// the parameter name ties to twenty characters. Nothing here trims longer text.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809499)]
+        short opReparto([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809500)]
+        short opRepartoPercPlus([In] short OperatorCode, [In] float PercReparto);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809501)]
+        short opRepartoPercMinus([In] short OperatorCode, [In] float PercReparto);
+        /// <summary>
+        /// IntQuantity is a short, so whole quantities above 32,767 cannot be expressed through
+        /// this call. Use the float-quantity variant for those.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809502)]
+        short opRepartoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+        /// <summary>
+        /// Quantity is a float, so decimal quantities lose precision past about seven digits. For
+        /// example, 1.3f is held as 1.29999995. The department code and price keep their usual
+        /// types.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809503)]
+        short opRepartoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809504)]
+        short opRepartoStorno([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809505)]
+        short opRepartoStornoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809506)]
+        short opRepartoStornoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809507)]
+        short opRepartoReso([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809508)]
+        short opRepartoResoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+        /// <summary>
+        /// DepartmentCode here is passed by reference with In and Out. The callee may write a new
+        /// value back into the caller's variable. It also means a literal or read-only field cannot
+        /// be passed directly. The sibling return methods take it by value.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809509)]
+        short opRepartoResoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In][Out] ref short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809510)]
+        short opRiavvioStampaDaFineCarta([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809511)]
+        short opRigheAgg([In] short OperatorCode, [In] short RowNumber, [In] [MarshalAs(UnmanagedType.BStr)] string Description);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809512)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        short opRistampaScontr([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809513)]
+        short opSBloccoTastiera([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809514)]
+        short opSubTot([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809515)]
+        short opSubTotAbbuono([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809516)]
+        short opSubTotPercPlus([In] short OperatorCode, [In] float Percentage);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809517)]
+        short opSubTotPercMinus([In] short OperatorCode, [In] float Percentage);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809518)]
+        short opTicket([In] short OperatorCode, [In] short NTipoTicket, [In] [MarshalAs(UnmanagedType.Currency)] decimal ValoreTicket);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809519)]
+        short opVoidTot([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809520)]
+        short opXTotFinGior([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809521)]
+        short opXTotFinPer([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809522)]
+        short opXTotOprGior([In] short OperatorCode, [In] short RequiredOperator);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809523)]
+        short opXTotOprPer([In] short OperatorCode, [In] short RequiredOperator);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809524)]
+        short opXTotOreGior([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809525)]
+        short opXTotOrePer([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809526)]
+        short opXTotRepGior([In] short OperatorCode, [In] short DepartmentCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809527)]
+        short opXTotRepPer([In] short OperatorCode, [In] short DepartmentCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809528)]
+        short opZChiusuraFisc([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809529)]
+        short opZTotFinGior([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809530)]
+        short opZTotOreGior([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809531)]
+        short opZTotOprGior([In] short OperatorCode, [In] short RequiredOperator);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809532)]
+        short opZTotFinPer([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809533)]
+        short opZTotOrePer([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809534)]
+        short opZTotOprPer([In] short OperatorCode, [In] short RequiredOperator);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809535)]
+        short opZFiscMem([In] short OperatorCode);
+        /// <summary>
+        /// Opens the configured serial port. It returns nothing, so a failure can only show up as
+        /// an exception raised from the COM error result, not as a status code.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809536)]
+        void PortOpen();
+        /// <summary>
+        /// Closes the serial port. Like PortOpen, it reports failure only through an exception.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809537)]
+        void PortClose();
+        /// <summary>
+        /// Reports whether the serial port is open. It gives no information about the TCP socket,
+        /// which has SocketIsOpen.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809538)]
+        bool PortIsOpen();
+        /// <summary>
+        /// Property accessors carry the same DispId as the property. Getter and setter each take
+        /// their own vtable slot, in declaration order.
+        /// </summary>
+        [DispId(1745027139)]
+        string Settings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027139)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027139)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// The port number is a short, so values outside -32,768 to 32,767 cannot be set from
+        /// managed code.
+        /// </summary>
+        [DispId(1745027138)]
+        short comPort
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027138)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027138)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027137)]
+        enumEPS_EUROSETTINGS EuroSettings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027137)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027137)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// This and the following Last properties are get-only. They expose the results of the most
+        /// recent operation and are replaced by the next one.
+        /// </summary>
+        [DispId(1745027136)]
+        short LastEERR
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027136)]
+            get;
+        }
+        [DispId(1745027135)]
+        short LastOP
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027135)]
+            get;
+        }
+        [DispId(1745027134)]
+        short LastOPCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027134)]
+            get;
+        }
+        [DispId(1745027133)]
+        string LastCodProd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027133)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027132)]
+        float LastQta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027132)]
+            get;
+        }
+        [DispId(1745027131)]
+        short LastTipoPre
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027131)]
+            get;
+        }
+        /// <summary>
+        /// Currency values read back are scaled by 10,000 on the COM side and arrive as decimal
+        /// with at most four decimal places.
+        /// </summary>
+        [DispId(1745027130)]
+        decimal LastPre
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027130)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027129)]
+        decimal LastImp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027129)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027128)]
+        decimal LastImportoValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027128)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027127)]
+        short LastRep
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027127)]
+            get;
+        }
+        [DispId(1745027126)]
+        decimal LastSubT
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027126)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027125)]
+        float LastPerc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027125)]
+            get;
+        }
+        [DispId(1745027124)]
+        decimal LastTotFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027124)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027123)]
+        decimal LastTotNFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027123)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027122)]
+        short LastGG
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027122)]
+            get;
+        }
+        [DispId(1745027121)]
+        short LastMM
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027121)]
+            get;
+        }
+        [DispId(1745027120)]
+        decimal LastNettoPrecedente
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027120)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027119)]
+        short LastAA
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027119)]
+            get;
+        }
+        [DispId(1745027118)]
+        short LastHH
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027118)]
+            get;
+        }
+        [DispId(1745027117)]
+        short LastMin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027117)]
+            get;
+        }
+        /// <summary>
+        /// COM DATE values arrive as DateTime. They carry no time-zone information.
+        /// </summary>
+        [DispId(1745027116)]
+        DateTime LastDate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027116)]
+            get;
+        }
+        /// <summary>
+        /// Receipt counts come back as int, while many numbers passed in are short. Values read
+        /// here can exceed what the short parameters of other calls accept.
+        /// </summary>
+        [DispId(1745027115)]
+        int LastNumSF
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027115)]
+            get;
+        }
+        [DispId(1745027114)]
+        int LastNumSNF
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027114)]
+            get;
+        }
+        [DispId(1745027113)]
+        decimal LastRim
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027113)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027112)]
+        decimal LastRest
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027112)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027111)]
+        short LastCC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027111)]
+            get;
+        }
+        [DispId(1745027110)]
+        short LastNumTick
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027110)]
+            get;
+        }
+        [DispId(1745027109)]
+        short LastNValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027109)]
+            get;
+        }
+        [DispId(1745027108)]
+        decimal LastSubTotFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027108)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027107)]
+        decimal LastSubTotNFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027107)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027106)]
+        short LastNReparto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027106)]
+            get;
+        }
+        [DispId(1745027105)]
+        string LastDescReparto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027105)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027104)]
+        decimal LastPrezzo1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027104)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027103)]
+        decimal LastPrezzo2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027103)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027102)]
+        decimal LastPrezzo3
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027102)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027101)]
+        short LastItem
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027101)]
+            get;
+        }
+        [DispId(1745027100)]
+        short LastNTassaRep
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027100)]
+            get;
+        }
+        [DispId(1745027099)]
+        decimal LastLimite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027099)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027098)]
+        short LastGruppoStampa
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027098)]
+            get;
+        }
+        [DispId(1745027097)]
+        short LastSuperGruppoMerceologico
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027097)]
+            get;
+        }
+        [DispId(1745027096)]
+        string LastUMFattura
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027096)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027095)]
+        short LastNTassa
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027095)]
+            get;
+        }
+        [DispId(1745027094)]
+        float LastAliquota
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027094)]
+            get;
+        }
+        [DispId(1745027093)]
+        float LastPercReparto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027093)]
+            get;
+        }
+        [DispId(1745027092)]
+        short LastNCartaCC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027092)]
+            get;
+        }
+        [DispId(1745027091)]
+        string LastDescCartaCC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027091)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027090)]
+        short LastNTipoTicket
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027090)]
+            get;
+        }
+        [DispId(1745027089)]
+        string LastDescTicket
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027089)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027088)]
+        decimal LastValoreTicket
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027088)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027087)]
+        string LastDescValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027087)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027086)]
+        double LastValoreValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027086)]
+            get;
+        }
+        [DispId(1745027085)]
+        short LastNumeroOperatore
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027085)]
+            get;
+        }
+        [DispId(1745027084)]
+        string LastDescOpr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027084)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027083)]
+        short LastCodOprSegr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            get;
+        }
+        [DispId(1745027082)]
+        float LastPerOpr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027082)]
+            get;
+        }
+        [DispId(1745027081)]
+        short LastNumFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027081)]
+            get;
+        }
+        [DispId(1745027080)]
+        short LastFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027080)]
+            get;
+        }
+        [DispId(1745027079)]
+        short LastNumConf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027079)]
+            get;
+        }
+        [DispId(1745027078)]
+        short LastConf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027078)]
+            get;
+        }
+        [DispId(1745027077)]
+        short LastNumRiga
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027077)]
+            get;
+        }
+        [DispId(1745027076)]
+        short LastTipoStampa
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027076)]
+            get;
+        }
+        /// <summary>
+        /// The fiscal serial read through this property is an int. The string form appears
+        /// separately in LastMatrFiscExtended.
+        /// </summary>
+        [DispId(1745027075)]
+        int LastMatrFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027075)]
+            get;
+        }
+        /// <summary>
+        /// Major, Minor and Revision are get-only and are read from the COM object, not from this
+        /// assembly.
+        /// </summary>
+        [DispId(1745027074)]
+        short Major
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027074)]
+            get;
+        }
+        [DispId(1745027073)]
+        short Minor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027073)]
+            get;
+        }
+        [DispId(1745027072)]
+        short Revision
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027072)]
+            get;
+        }
+        /// <summary>
+        /// From here on, members follow the older block in slot order. DispIds are not contiguous
+        /// with the previous range, and the gaps must be kept as they are.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809595)]
+        short opContanteEntrate([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809596)]
+        short opContanteUscite([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809597)]
+        short opContanteConDesc([In] short OperatorCode, [In] short NContante, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoContante);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809598)]
+        short opMsgPromo([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string DescrMsg);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809599)]
+        short opProgContanteConDesc([In] short NContante, [In] [MarshalAs(UnmanagedType.BStr)] string Description20);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809600)]
+        short opRepartoAbbuono([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+        [DispId(1745027267)]
+        short LastNContanteDesc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027267)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809681)]
+        short opScontrino([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809682)]
+        short opContanteRecCredito([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809683)]
+        short opAssegnoRecCredito([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809684)]
+        short opAssegnoEntrate([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809685)]
+        short opAssegnoUscite([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809686)]
+        short opAssegnoEntrateVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809687)]
+        short opAssegnoUsciteVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809688)]
+        short opAssegnoVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount = 0.0000m);
+        /// <summary>
+        /// Numero is an int, unlike most counts on this interface, which are short.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809689)]
+        short opNonCalcola([In] short OperatorCode, [In] int Numero);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809690)]
+        short opContanteEntrateVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809691)]
+        short opContanteUsciteVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809692)]
+        short opPartitaIVA([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string PartitaIVA);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809693)]
+        short opCodFiscale([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string CodiceFiscale);
+        /// <summary>
+        /// InvoiceNumber is a short here but an int in opFattura and PrintInvoice. Invoice numbers
+        /// above 32,767 can be printed but not programmed through this call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809694)]
+        short opProgParFatt([In] short InvoiceNumber, [In] short TotalNumberOfLines, [In] short TotalNumberOfHeaderLines, [In] bool PrintHeader, [In] [MarshalAs(UnmanagedType.BStr)] string TaxExemptionDescription);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809695)]
+        short opReadParFatt();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809696)]
+        short opReadContDesc([In] short NContante);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809697)]
+        short opXTotPLUGior([In] short OperatorCode, [In] short codPLU);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809698)]
+        short opXTotPLUPer([In] short OperatorCode, [In] short codPLU);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809699)]
+        short opZTotPLUGior([In] short OperatorCode, [In] short codPLU);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809700)]
+        short opZTotPLUPer([In] short OperatorCode, [In] short codPLU);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809701)]
+        short opZFNumPro([In] short OperatorCode, [In] short ZRepStart, [In] short ZRepEnd);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809702)]
+        short opZFDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809703)]
+        short opZSommaSFDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+        /// <summary>
+        /// The Period enum chooses which totals set is read. The figures come back through the Last
+        /// properties, not as a return value.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809704)]
+        short opReadTotaleFinanziarioReparto([In] enumEPS_PERIODO Period, [In] short DepartmentCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809705)]
+        short opReadTotaleFinanziarioResi([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809706)]
+        short opReadTotaleFinanziarioStorni([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809707)]
+        short opReadTotaleFinanziarioCorrezioni([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809708)]
+        short opReadTotaleFinanziarioAnnulliScontrino([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809709)]
+        short opReadTotaleFinanziarioScontiVal([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809710)]
+        short opReadTotaleFinanziarioScontiPerc([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809711)]
+        short opReadTotaleFinanziarioMaggiorazioniPerc([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809712)]
+        short opReadTotaleFinanziarioRecCreditiContanti([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809713)]
+        short opReadTotaleFinanziarioEntrateCont([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809714)]
+        short opReadTotaleFinanziarioUsciteCont([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809715)]
+        short opReadTotaleFinanziarioContantiVal([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809716)]
+        short opReadTotaleFinanziarioContanti([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809717)]
+        short opReadTotaleFinanziarioRecCreditiAssegni([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809718)]
+        short opReadTotaleFinanziarioEntrateAssegni([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809719)]
+        short opReadTotaleFinanziarioUsciteAssegni([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809720)]
+        short opReadTotaleFinanziarioAssegni([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809721)]
+        short opReadTotaleFinanziarioCredCC([In] enumEPS_PERIODO Period, [In] short NCartaCC);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809722)]
+        short opReadTotaleFinanziarioTicket([In] enumEPS_PERIODO Period, [In] short TicketNumber);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809723)]
+        short opReadTotaleFinanziarioTasse([In] enumEPS_PERIODO Period, [In] short VatCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809724)]
+        short opReadTotaleFinanziarioApertureCassetto([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809725)]
+        short opReadTotaleFinanziarioFatture([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809726)]
+        short opReadTotaleFinanziarioRicevute([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809727)]
+        short opReadTotaleFinanziarioScontriniFiscali([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809728)]
+        short opReadTotaleFinanziarioScontriniMemoriaFiscale([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809729)]
+        short opReadTotaleFinanziarioScontriniNonFiscali([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809730)]
+        short opReadTotaleFinanziarioContantiConDesc([In] enumEPS_PERIODO Period, [In] short NContante);
+        [DispId(1745027342)]
+        string LastDescContante
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027342)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027341)]
+        short LastNumFatt
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027341)]
+            get;
+        }
+        [DispId(1745027340)]
+        short LastNRigheFatt
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027340)]
+            get;
+        }
+        [DispId(1745027339)]
+        short LastNRigheBiancheFatt
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027339)]
+            get;
+        }
+        [DispId(1745027338)]
+        bool LastStampaIntestazione
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027338)]
+            get;
+        }
+        [DispId(1745027337)]
+        string LastDescEsenzione
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027337)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027336)]
+        int LastNum
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027336)]
+            get;
+        }
+        [DispId(1745027335)]
+        short LastParametroDaLeggere
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027335)]
+            get;
+        }
+        [DispId(1745027334)]
+        short LastDatoLetto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027334)]
+            get;
+        }
+        /// <summary>
+        /// Piece totals are an int, while department piece totals in LastTotalePezziRepartoLetti
+        /// are a double. They are different types and need different handling.
+        /// </summary>
+        [DispId(1745027333)]
+        int LastTotalePezziLetti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027333)]
+            get;
+        }
+        [DispId(1745027332)]
+        decimal LastTotaleImportiLetti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027332)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027331)]
+        int LastTotaleConteggiLetti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027331)]
+            get;
+        }
+        [DispId(1745027330)]
+        decimal LastImponibileLetto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027330)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027329)]
+        double LastTotalePezziRepartoLetti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027329)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809811)]
+        short opFattura([In] short OperatorCode, [In] int InvoiceNumber);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809812)]
+        short opRicFiscale([In] short OperatorCode, [In] int FiscalDocumentNumber);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809813)]
+        short opPromoAgg([In] short OperatorCode, [In] short RowNumber, [In] [MarshalAs(UnmanagedType.BStr)] string Description);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809814)]
+        short opReadTotaleFinanziarioChiusureGiornaliere([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809815)]
+        short opReadTotaleFinanziarioFiscaleGiornaliero([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809816)]
+        short opReadTotaleFinanziarioMaggiorazioniVal([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809817)]
+        short opReadNumeroScontrino([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809818)]
+        short opPrintBarcode([In] short OperatorCode, [In] short TipoBarcode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809819)]
+        short opRepartoValPlus([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809820)]
+        short opSubTotValPlus([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+        /// <summary>
+        /// Quantity is a float and the description field name says 32 characters. Alignment is
+        /// passed as an enum value that travels as its integer.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809821)]
+        short opRepartoLight([In] short OperatorCode, [In] float Quantity, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809822)]
+        short opReadStato([In] short OperatorCode);
+        /// <summary>
+        /// Takes a file path as a string. The file is opened on the COM side, so the path must be
+        /// valid from the process that hosts the COM object.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809823)]
+        short opProgLogoGrafico([In] [MarshalAs(UnmanagedType.BStr)] string FullFilePath);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809824)]
+        short opZDGFENumPro([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short TicketStart, [In] short TicketEnd);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809825)]
+        short opZDGFEDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+        /// <summary>
+        /// firstRead distinguishes the first call of a multi-step read from the calls that follow.
+        /// Pass true only on the first call of a sequence, or the read restarts.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809826)]
+        short opReadDGFENumPro([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short TicketStart, [In] short TicketEnd, [In] bool firstRead);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809827)]
+        short opReadDGFEDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] bool firstRead);
+        [DispId(1745027469)]
+        string LastModel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027469)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027468)]
+        string LastOEM
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027468)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027467)]
+        string LastMatrFiscExtended
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027467)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027466)]
+        bool LastTotAC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027466)]
+            get;
+        }
+        [DispId(1745027465)]
+        string LastCPUsw
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027465)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027464)]
+        string LastMFsw
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027464)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027463)]
+        string LastState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027463)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027462)]
+        int LastNS
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027462)]
+            get;
+        }
+        [DispId(1745027461)]
+        int LastNR
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027461)]
+            get;
+        }
+        [DispId(1745027460)]
+        string LastDGFE
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027460)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        /// <summary>
+        /// Retry, TimeoutOP and TimeoutACK are settable and change how later calls behave. Set them
+        /// before starting an operation, not between the steps of one.
+        /// </summary>
+        [DispId(1745027459)]
+        bool Retry
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027459)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027459)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// Read-only flag reporting that the control is in the middle of an operation.
+        /// </summary>
+        [DispId(1745027560)]
+        bool OCXBusy
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027560)]
+            get;
+        }
+        [DispId(1745027559)]
+        short TimeoutOP
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027559)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027559)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027558)]
+        short TimeoutACK
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027558)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027558)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027557)]
+        short LastTimeoutOP
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027557)]
+            get;
+        }
+        [DispId(1745027556)]
+        short LastTimeoutACK
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027556)]
+            get;
+        }
+        /// <summary>
+        /// LenCommands is passed separately from the Extra string. Nothing here checks that it
+        /// matches the string's length.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809917)]
+        short opActivateESCPOSCommand([In] short OperatorCode, [In] int LenCommands, [In] bool NotUsed, [In] [MarshalAs(UnmanagedType.BStr)] string Extra);
+        /// <summary>
+        /// TextAlignment is a short here, while the Print* equivalents take an enum for the same
+        /// purpose.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809918)]
+        short opPaymentLight([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] enumPAYMENT_TYPE TypePayment, [In] short IndexPayment, [In] short TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809919)]
+        short opHeaderAggiuntivo([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string DescHeader);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809920)]
+        short opReadGranTotale();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809921)]
+        short opValMinusLight([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] short TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809922)]
+        short opRepartoStornoLight([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809923)]
+        short opRepartoResoLight([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809924)]
+        short opPrintBarcodeExtended([In] short OperatorCode, [In] short Position, [In] short Width, [In] short Height, [In] short HRI, [In] short HRIF, [In] [MarshalAs(UnmanagedType.BStr)] string Extra1, [In] [MarshalAs(UnmanagedType.BStr)] string Extra2, [In] short TypeBarcode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809925)]
+        short opReadDGFEState([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809926)]
+        short opDGFEFormat([In] short OperatorCode);
+        /// <summary>
+        /// Every ticketing operation takes a RandomNumber and Keyword pair. Pass the same pair
+        /// through activate, open, print, close or cancel, and deactivate.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809927)]
+        short opTActiveTicketMode([In] short RandomNumber, [In] short Keyword);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809928)]
+        short opTOpenTicket([In] short RandomNumber, [In] short Keyword);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809929)]
+        short opTPrintTicket([In] short RandomNumber, [In] short Keyword, [In] short TypePrint, [In] short FontRow, [In] [MarshalAs(UnmanagedType.BStr)] string RowToPrint);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809930)]
+        short opTCloseTicket([In] short RandomNumber, [In] short Keyword);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809931)]
+        short opTCancelTicket([In] short RandomNumber, [In] short Keyword);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809932)]
+        short opTDeactiveTicketMode([In] short RandomNumber, [In] short Keyword);
+        /// <summary>
+        /// Setting this string is an input to the COM object. Its content is interpreted on the
+        /// native side.
+        /// </summary>
+        [DispId(1745027568)]
+        string ExtendedLicenseGraphic
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027568)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027568)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(1745027567)]
+        string ExtendedLicenseTicketing
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027567)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027567)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(1745027566)]
+        decimal LastGranTotale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027566)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027565)]
+        int LastNumAzzeramenti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027565)]
+            get;
+        }
+        [DispId(1745027564)]
+        short LastDGFEState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027564)]
+            get;
+        }
+        [DispId(1745027563)]
+        short LastDGFEUtil
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027563)]
+            get;
+        }
+        [DispId(1745027562)]
+        short LastDGFENum
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027562)]
+            get;
+        }
+        [DispId(1745027561)]
+        bool LastIsPaymentLightGlobal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027561)]
+            get;
+        }
+        /// <summary>
+        /// The Extra argument defaults to an empty string, fixed into callers at compile time.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810011)]
+        short opAddRowDesc([In] short OperatorCode, [In] short RowType, [In] short RowIndex, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText, [In] [MarshalAs(UnmanagedType.BStr)] string Extra = "");
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810012)]
+        short opReadRigaInt([In] short HeaderRowIndex);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810013)]
+        short OutputStr([In] [MarshalAs(UnmanagedType.BStr)] string OutputSt);
+        [DispId(1745027661)]
+        string LastDescrRigaIntestazione
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027661)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810130)]
+        short opApriScontrinoFiscale([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810131)]
+        short opStampaVisSubtotale([In] short OperatorCode, [In] enumTipoStampaVisSubTotale TypePrint, [In] [MarshalAs(UnmanagedType.BStr)] string SpareWord);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810132)]
+        short opProgPLUTable([In] short codPLU, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price1, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price2, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short DepartmentCode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810133)]
+        short opProgDirectPLUKey([In] short NPluKey, [In] short codPLU);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810134)]
+        short opProgPS2Key([In] short PS2Key, [In] short PS2Function);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810135)]
+        short opProgSalesPromotionTable([In] short NumPromotion, [In] enumEPS_PROMO_TYPE TypePromotion, [In] short KeyboardCode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short codPLU, [In] [MarshalAs(UnmanagedType.BStr)] string DummyBytes);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810136)]
+        short opReadPLUTable([In] short codPLU);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810137)]
+        short opReadDirectPLUKey([In] short NPluKey);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810138)]
+        short opReadPS2Key([In] short PS2Key);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810139)]
+        short opResetTotItemAmountPLU([In] short codPLU);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810140)]
+        short opReadSalesPromotionTable([In] short NumPromotion);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810141)]
+        short opResetSalesPromotionTableAmount([In] enumEPS_PROMO_TYPE TypePromotion, [In] short NumPromotion);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810142)]
+        short opReadSalesPromotionTableAmount([In] enumEPS_PROMO_TYPE TypePromotion, [In] short NumPromotion);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810143)]
+        short opReadTotItemAmountPLU([In] short codPLU);
+        /// <summary>
+        /// Opens the TCP connection and returns an int handle or status. INVALID_SOCKET, further
+        /// down, is the value to compare it with.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810144)]
+        int SocketOpen();
+        /// <summary>
+        /// Closes the TCP connection and returns an int, not the short used by printer operations.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810145)]
+        int SocketClose();
+        [DispId(1745027770)]
+        short LastCodPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027770)]
+            get;
+        }
+        [DispId(1745027769)]
+        string LastDescPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027769)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027768)]
+        decimal LastPrice1PLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027768)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027767)]
+        decimal LastPrice2PLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027767)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027766)]
+        decimal LastPrice3PLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027766)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027765)]
+        short LastNRepPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027765)]
+            get;
+        }
+        [DispId(1745027764)]
+        string LastBarcodePLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027764)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027763)]
+        short LastNKey
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027763)]
+            get;
+        }
+        [DispId(1745027762)]
+        enumSubRim LastTipoRichiestaSubTotal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027762)]
+            get;
+        }
+        [DispId(1745027761)]
+        decimal LastSubRim
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027761)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027760)]
+        double LastTotItemPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027760)]
+            get;
+        }
+        [DispId(1745027759)]
+        decimal LastTotAmountPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027759)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027758)]
+        short LastNumPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027758)]
+            get;
+        }
+        [DispId(1745027757)]
+        enumEPS_PROMO_TYPE LastTypePromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027757)]
+            get;
+        }
+        [DispId(1745027756)]
+        short LastCodKeyPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027756)]
+            get;
+        }
+        [DispId(1745027755)]
+        string LastBarcodePromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027755)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027754)]
+        string LastDescPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027754)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027753)]
+        decimal LastPricePromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027753)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027752)]
+        short LastNRepPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027752)]
+            get;
+        }
+        [DispId(1745027751)]
+        short LastCodPLUPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027751)]
+            get;
+        }
+        /// <summary>
+        /// Selects the communication mode. Set it, together with the address and port, before
+        /// opening a connection.
+        /// </summary>
+        [DispId(1745027750)]
+        enumEPS_COMM_MODALITY COMM_Modality
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027750)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027750)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027749)]
+        string RemotePrinterIPAddress
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027749)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027749)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// The TCP port is a short, so ports above 32,767 cannot be set through this property.
+        /// </summary>
+        [DispId(1745027748)]
+        short RemotePrinterTCPPortNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027748)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027748)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027747)]
+        short LastPS2Key
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027747)]
+            get;
+        }
+        [DispId(1745027746)]
+        short LastPS2Fun
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027746)]
+            get;
+        }
+        [DispId(1745027745)]
+        short LastTotOp1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027745)]
+            get;
+        }
+        [DispId(1745027744)]
+        decimal LastTotImp1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027744)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745027743)]
+        short LastTotOp2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027743)]
+            get;
+        }
+        [DispId(1745027742)]
+        decimal LastTotImp2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027742)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        /// <summary>
+        /// handleSocket is passed by reference with In and Out, so the callee may overwrite the
+        /// caller's variable.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810233)]
+        bool SocketIsOpen([In][Out] ref int handleSocket);
+        [DispId(1745027962)]
+        short TCPConnTimeOut
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027962)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027962)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810322)]
+        short opReadTotaleFinanziarioNoteDiCredito([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810414)]
+        short opProgMatricolaFiscale([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string MatricolaFiscale);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810415)]
+        short opResetPrinter([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810416)]
+        short opReadGranTotaleNdc();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810417)]
+        short opTestPrinter([In] short OperatorCode);
+        [DispId(1745028052)]
+        string ExtendedLicenseProgramming
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028052)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028052)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(1745028051)]
+        decimal LastGranTotaleNoteDiCredito
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028051)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810510)]
+        short opProgContanteConDescPredefinito([In] short NContante, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810511)]
+        short opReadContanteConDescrizionePredefinito([In] short NContante);
+        [DispId(1745028146)]
+        decimal LastImportoContanteDesc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028146)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        /// <summary>
+        /// Read-only value to compare socket handles against. Read it from the object rather than
+        /// hard-coding a number.
+        /// </summary>
+        [DispId(1745028240)]
+        int INVALID_SOCKET
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028240)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810607)]
+        short opProgDatePeriodicalCheck([In] short dateDD, [In] short dateMM, [In] short dateYYYY);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810608)]
+        short opReadDatePeriodicalCheck();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810609)]
+        short opZDGFEDate2([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810610)]
+        short opReadDGFEDate2([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] bool firstRead);
+        [DispId(1745028241)]
+        DateTime LastDatePeriodicalCheck
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028241)]
+            get;
+        }
+        /// <summary>
+        /// InitAddress is passed as a string, and the read data comes back as a string through
+        /// LastMemoryDump. BytesToRead is a short.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810744)]
+        short opMemoryDump([In] enum_EPS_MEMORY_DUMP MemoryType, [In] [MarshalAs(UnmanagedType.BStr)] string InitAddress, [In] short BytesToRead);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810745)]
+        short opChiudiScontrinoFiscale([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810746)]
+        short opBeginFiscalDocument([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal TotalAmount, [In] short InvoiceType, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810747)]
+        short opPrintTotalAmountFiscalDocument([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810748)]
+        short opEndFiscalDocument([In] short OperatorCode, [In] bool Confirmed, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810749)]
+        short SetInvoiceParameters([In] short InvoiceNumber, [In] short TotalNumberOfLines, [In] short TotalNumberOfHeaderLines, [In] bool PrintHeader, [In] [MarshalAs(UnmanagedType.BStr)] string TaxExemptionDescription);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810750)]
+        short SetFiscalDocParameters([In] short FiscalDocumentNumber, [In] short TotalNumberOfLines, [In] short TotalNumberOfHeaderLines, [In] bool PrintHeader, [In] bool DefaultPrintInvoiceOrFiscalDoc);
+        /// <summary>
+        /// Hidden from browsers but still occupies its slot, so it must stay in place.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810751)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        short SetInvoiceManagement([In] short OperatorCode, [In] short InvoiceType, [In] short OperationType, [In] [MarshalAs(UnmanagedType.Currency)] decimal OperationAmount, [In] short VatIndex, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount, [In] [MarshalAs(UnmanagedType.BStr)] string Spare1, [In] [MarshalAs(UnmanagedType.BStr)] string Spare2);
+        /// <summary>
+        /// Six gross-amount and VAT-amount pairs follow in fixed positions. A pair passed in the
+        /// wrong position still compiles. Each amount is rounded to four decimals.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810752)]
+        short FiscalDocumentRecord([In] short OperatorCode, [In] short InvoiceType, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount1, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount1, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount2, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount2, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount3, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount3, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount4, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount4, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount5, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount5, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount6, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount6, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentType, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810753)]
+        short SetInvoiceTrailerLine([In] short TrailerLineNumber, [In] [MarshalAs(UnmanagedType.BStr)] string TrailerLineDescription);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810754)]
+        short GetInvoiceTrailerLine([In] short TrailerLineNumber);
+        /// <summary>
+        /// Optional and DefaultParameterValue give ResetCounter a default of false for COM and C#
+        /// callers. Pass true only when the counter should be reset.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810755)]
+        short opReadMaintenanceCounter([In] enum_EPS_MAINTENANCE_COUNTER CounterType, [In] [Optional][DefaultParameterValue(false)] bool ResetCounter);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810756)]
+        short GetInvoiceParameters();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810757)]
+        short GetFiscalDocParameters();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810758)]
+        short PrintInvoice([In] short OperatorCode, [In] int InvoiceNumber);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810759)]
+        short PrintFiscalDocument([In] short OperatorCode, [In] int FiscalDocumentNumber);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810760)]
+        short BeginFiscalReceipt([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810761)]
+        short CloseFiscalReceipt([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810762)]
+        short PrintRecVoid([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810763)]
+        short PrintRecItem([In] short OperatorCode, [In] float Quantity, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810764)]
+        short PrintRecRefund([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810765)]
+        short PrintRecVoidItem([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810766)]
+        short PrintRecAjustment([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810767)]
+        short PrintRecTotal([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] enumPAYMENT_TYPE TypePayment, [In] short IndexPayment, [In] enumEPS_ALIGNLIGHT TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810768)]
+        short PrintRecSubtotal([In] short OperatorCode, [In] enumTipoStampaVisSubTotale TypePrint, [In] [MarshalAs(UnmanagedType.BStr)] string SpareWord);
+        /// <summary>
+        /// Extra defaults to an empty string through Optional and DefaultParameterValue, the same
+        /// as the "= value" form elsewhere.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810769)]
+        short PrintRecText([In] short OperatorCode, [In] short RowType, [In] short RowIndex, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText, [In] [Optional][DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] string Extra);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810770)]
+        short GetFiscalReceiptNumber([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810771)]
+        short BeginNoFiscalReceipt([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810772)]
+        short PrintRecNormal([In] short OperatorCode, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText);
+        /// <summary>
+        /// Returns a VARIANT as object, like opEndSNoFisc, so callers must check its type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810773)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object EndNoFiscalReceipt([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810774)]
+        short PrintBarcode([In] short OperatorCode, [In] short Position, [In] short Width, [In] short Height, [In] short HRI, [In] short HRIF, [In] [MarshalAs(UnmanagedType.BStr)] string Extra1, [In] [MarshalAs(UnmanagedType.BStr)] string Extra2, [In] short BarcodeType, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810775)]
+        short PrinterStatus([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810776)]
+        short PrinterReset([In] short OperatorCode);
+        /// <summary>
+        /// DisplayType and CursorPosition default to zero, matching opMsgVisoreCortesia.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810777)]
+        short DisplayText([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Text, [In] [Optional][DefaultParameterValue((short)0)] short DisplayType, [In] [Optional][DefaultParameterValue((short)0)] short CursorPosition);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810778)]
+        short EJStatus([In] short OperatorCode);
+        /// <summary>
+        /// Date ranges are split into day, month and year shorts with no check that the start comes
+        /// before the end.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810779)]
+        short Get_PrintEJData([In] short OperatorCode, [In] enumTipologiaRichiestaDGFE OperationType, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] bool firstRead);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810780)]
+        short EJFormat([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810781)]
+        short OpenDrawer([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810782)]
+        short DisableKeyboard([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810783)]
+        short EnableKeyboard([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810784)]
+        short GetDailyData([In] short Index, [In] [Optional][DefaultParameterValue((short)0)] short Number);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810785)]
+        short GetHistoricData([In] short Index, [In] [Optional][DefaultParameterValue((short)0)] short Number);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810786)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        short ReadGranTotal();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810787)]
+        short PrintZReport([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810788)]
+        short PrintZReport_FinancialData([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810789)]
+        short PrintFMReportByNumber([In] short OperatorCode, [In] short ZRepStart, [In] short ZRepEnd);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810790)]
+        short PrintFMReportByDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810791)]
+        short PrintFMReportSummingByDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810792)]
+        short PrintFMReportAll([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810793)]
+        short SetHeaderLine([In] short HeaderRowIndex, [In] [MarshalAs(UnmanagedType.BStr)] string RowText);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810794)]
+        short GetHeaderLine([In] short HeaderRowIndex);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810795)]
+        short SetFiscalManufacturingSerialNumber([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string SerialNumber, [In] [MarshalAs(UnmanagedType.BStr)] string PrinterModel);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810796)]
+        short GetFiscalManufacturingSerialNumber([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810797)]
+        short SetFiscalSerialNumber([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string FiscalSerialNumber, [In] [MarshalAs(UnmanagedType.BStr)] string PrinterModel, [In] [MarshalAs(UnmanagedType.BStr)] string AreaID, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810798)]
+        short GetFiscalSerialNumber([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810799)]
+        short Get_PrintReport([In] short OperatorCode, [In] enum_EPS_REPORT OperationType, [In] short ReportType, [In] short DataIndex, [In] [MarshalAs(UnmanagedType.BStr)] string Spare, [In] bool firstRead);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810800)]
+        short Get_PrintFMReport([In] short OperatorCode, [In] enum_EPS_FM_REPORT OperationType, [In] short ReportAmountType, [In] short AccessFmMode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] short ZRepStart, [In] short ZRepEnd, [In] bool firstRead);
+        /// <summary>
+        /// Twenty-one positional arguments, most of them short. The order of the date, Z-report,
+        /// ticket and time ranges must be kept exactly.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810801)]
+        short Get_PrintEJReport([In] short OperatorCode, [In] enum_EPS_DGFE_REPORT OperationType, [In] short DocumentType, [In] short AccessDataMode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] short ZRepStart, [In] short ZRepEnd, [In] short TicketStart, [In] short TicketEnd, [In] short TimeHHStart, [In] short TimeMMStart, [In] short TimeSSStart, [In] short TimeHHEnd, [In] short TimeMMEnd, [In] short TimeSSEnd, [In] bool firstRead);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810802)]
+        short SetDate([In] short dateDD, [In] short dateMM, [In] short dateYYYY, [In] short timeHH, [In] short timeMM);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810803)]
+        short GetDate();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810804)]
+        short SetDepartment([In] short DepartmentCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price1, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price2, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short SingleItem, [In] short VatCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal PriceLimit, [In] short PrintoutGroup, [In] short GoodsTypologyCollection, [In] [MarshalAs(UnmanagedType.BStr)] string MeasureUnit);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810805)]
+        short GetDepartment([In] short DepartmentCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810806)]
+        short SetPLU([In] short CodePLU, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price1, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price2, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short DepartmentCode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810807)]
+        short GetPLU([In] short CodePLU);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810808)]
+        short SetVatTable([In] short VatCode, [In] float VatPercentage);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810809)]
+        short GetVatTable([In] short VatCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810810)]
+        short SetFlags([In] short FlagIdx, [In] short FlagValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810811)]
+        short GetFlags([In] short FlagIdx);
+        /// <summary>
+        /// This hidden member and GetConfigurazion below keep their slots. SetConfiguration and
+        /// GetConfiguration later on take the same arguments.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810812)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        short SetConfigurazion([In] short ConfIdx, [In] short ConfValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810813)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        short GetConfigurazion([In] short ConfIdx);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810814)]
+        short SetHeaderFont([In] short HeaderRowIndex, [In] short RowFont);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810815)]
+        short GetHeaderFont([In] short HeaderRowIndex);
+        /// <summary>
+        /// TextAlignment is enum_EPS_DISPLAY_ALIGNMENT here, not enumEPS_ALIGNLIGHT as in
+        /// PrintRecAdjustment.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810816)]
+        short PrintRecAdjustmentVoid([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] enum_EPS_DISPLAY_ALIGNMENT TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810817)]
+        short PrintRecTotalVoid([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] enumPAYMENT_TYPE PaymentType, [In] short PaymentIndex, [In] enum_EPS_DISPLAY_ALIGNMENT TextAlignment);
+        [DispId(1745028365)]
+        bool LastMaintenanceCounterReset
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028365)]
+            get;
+        }
+        [DispId(1745028364)]
+        enum_EPS_MAINTENANCE_COUNTER LastMaintenanceCounterType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028364)]
+            get;
+        }
+        [DispId(1745028363)]
+        int LastMaintenanceCounterValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028363)]
+            get;
+        }
+        [DispId(1745028362)]
+        enum_EPS_MEMORY_DUMP LastMemoryDumpType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028362)]
+            get;
+        }
+        [DispId(1745028361)]
+        string LastMemoryDumpHexInitAddressToRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028361)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745028360)]
+        short LastMemoryDumpBytesToRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028360)]
+            get;
+        }
+        [DispId(1745028359)]
+        string LastMemoryDump
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028359)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745028358)]
+        short LastFiscalDocNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028358)]
+            get;
+        }
+        [DispId(1745028357)]
+        short LastFiscalDocNumberOfLines
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028357)]
+            get;
+        }
+        [DispId(1745028356)]
+        short LastFiscalDocNumberOfHeaderLines
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028356)]
+            get;
+        }
+        [DispId(1745028355)]
+        bool LastFiscalDocPrintHeader
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028355)]
+            get;
+        }
+        [DispId(1745028354)]
+        bool LastFiscalDocDefaultPrintFiscalDoc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028354)]
+            get;
+        }
+        [DispId(1745028353)]
+        short LastTrailerLineNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028353)]
+            get;
+        }
+        [DispId(1745028352)]
+        string LastTrailerLineDescription
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028352)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745028351)]
+        string LastFSN
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028351)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745028350)]
+        string LastAPPROVAL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028350)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745028349)]
+        string LastAREAID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028349)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745028348)]
+        short LastSec
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028348)]
+            get;
+        }
+        [DispId(1745028347)]
+        short LastZReportNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028347)]
+            get;
+        }
+        [DispId(1745028346)]
+        short LastTicketNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028346)]
+            get;
+        }
+        [DispId(1745028345)]
+        short LastDocType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028345)]
+            get;
+        }
+        [DispId(1745028344)]
+        short LastRowFont
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028344)]
+            get;
+        }
+        [DispId(1745028343)]
+        short LastOperationType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028343)]
+            get;
+        }
+        [DispId(1745028342)]
+        short LastEJRowNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028342)]
+            get;
+        }
+        [DispId(1745028341)]
+        DateTime LastTimeStamp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028341)]
+            get;
+        }
+        [DispId(1745028340)]
+        string LastFMData
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028340)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745028339)]
+        string LastReportData
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028339)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        /// <summary>
+        /// Switches string conversion on the COM side. It affects text sent and received by later
+        /// calls.
+        /// </summary>
+        [DispId(1745028546)]
+        bool OEMStringConversion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028546)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028546)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810929)]
+        short PrintRecAdjustment([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810930)]
+        short GetForeignCurrency([In] short CurrencyCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810931)]
+        short SetForeignCurrency([In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.BStr)] string CurrencyDescription, [In] double CurrencyChangeRate, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [DispId(1745028549)]
+        short LastForeignCurrencyCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028549)]
+            get;
+        }
+        [DispId(1745028548)]
+        string LastForeignCurrencyDescription
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028548)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745028547)]
+        double LastForeignCurrencyChangeRate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028547)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811039)]
+        short SetInvoiceCustomerHeaderLine([In] short OperatorCode, [In] short RowIndex, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText, [In] [Optional][DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] string Extra);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811040)]
+        short opReadTotaleFinanziarioPrimoNrUltimoNrFattura([In] enumEPS_PERIODO Period);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811041)]
+        short opReadTotaleFinanziarioTasseFatture([In] enumEPS_PERIODO Period, [In] short VatCode);
+        /// <summary>
+        /// Number defaults to zero for callers that omit it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811150)]
+        short GetData([In] enumEPS_PERIODO Period, [In] short Index, [In] [Optional][DefaultParameterValue((short)0)] short Number);
+        [DispId(1745028770)]
+        short LastNCategoryPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028770)]
+            get;
+        }
+        /// <summary>
+        /// The ean13 argument is a string. Its length and check digit are not validated here.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811258)]
+        short SetPluExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short CatNumber);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811259)]
+        short EditPluPriceExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811260)]
+        short ErasePluExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811370)]
+        short GetPLUExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811371)]
+        short GetPLUPriceExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811482)]
+        short GetPrintResetPluTotalsExt([In] short OperatorCode, [In] short RegisterOperation, [In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811593)]
+        short BeginFiscalDocument([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal TotalAmount, [In] short InvoiceType, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811594)]
+        short PrintTotalAmountFiscalDocument([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811595)]
+        short EndFiscalDocument([In] short OperatorCode, [In] bool Confirmed, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        /// <summary>
+        /// TimeOut is an int, wider than the short timeouts set through properties.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811706)]
+        short BeginInsertion([In] short OperatorCode, [In] int TimeOut, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811707)]
+        short EndInsertion([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811708)]
+        short BeginRemoval([In] short OperatorCode, [In] int TimeOut, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811709)]
+        short EndRemoval([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811820)]
+        short AdditionalFiscalDocumentHeader([In] short OperatorCode, [In] enumEPS_ADDITIONAL_FISCAL_DOCUMENT_HEADER_LOCATION AdditionalHeaderLocation, [In] short RowIndex, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText, [In] [Optional][DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] string Extra);
+        /// <summary>
+        /// EjContentFile is a path handed to the COM side, which uses it to write the query result.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811931)]
+        short QueryContent([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] [MarshalAs(UnmanagedType.BStr)] string EjContentFile);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812044)]
+        short PrintRecRefundVoid([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812157)]
+        short PrintRecPlu([In] short OperatorCode, [In] short OperationKind, [In] int codPLU, [In] [MarshalAs(UnmanagedType.BStr)] string ean13, [In] float Quantity, [In] enumEPS_ALIGNLIGHT TextAlignment, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812274)]
+        short opClientServerMode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812275)]
+        short opProductData([In] [MarshalAs(UnmanagedType.BStr)] string ProductCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short PriceKind, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812276)]
+        short opMissingProductData();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812277)]
+        short opProductDataForDisplay([In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short PriceKind, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price);
+        [DispId(1745029887)]
+        enumEPS_OPERATING_MODE OPERATING_Mode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029887)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029887)]
+            [param: In]
+            set;
+        }
+        [DispId(1745029886)]
+        string LastRxDataInClientServerMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029886)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812397)]
+        short SetConfiguration([In] short ConfIdx, [In] short ConfValue);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812398)]
+        short GetConfiguration([In] short ConfIdx);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812518)]
+        short SetSerialNumber_Greece([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string SerialNumber, [In] [MarshalAs(UnmanagedType.BStr)] string productionYear);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812633)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        void CommunicationTest();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812753)]
+        short ReadGrandTotal();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812868)]
+        short SetCategory([In] short CatNumber, [In] [MarshalAs(UnmanagedType.BStr)] string Description20);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812986)]
+        short ReadCategory([In] short CatNumber);
+        [DispId(1745030598)]
+        short LastNCategory
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030598)]
+            get;
+        }
+        [DispId(1745030597)]
+        string LastDescCategory
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030597)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813104)]
+        short GetGrandTotal([In] short GrandTotalCode, [In] [Optional][DefaultParameterValue((short)0)] short Spare);
+        [DispId(1745030715)]
+        short LastGrandTotalCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030715)]
+            get;
+        }
+        [DispId(1745030834)]
+        int LastInvoiceStartNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030834)]
+            get;
+        }
+        [DispId(1745030833)]
+        int LastInvoiceEndNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030833)]
+            get;
+        }
+        [DispId(1745030838)]
+        int LastTotalDocumentClassI
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030838)]
+            get;
+        }
+        [DispId(1745030837)]
+        int LastTotalDocumentClassIII
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030837)]
+            get;
+        }
+        [DispId(1745030836)]
+        decimal LastAmountFromScale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030836)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745030835)]
+        int LastWeightFromScale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030835)]
+            get;
+        }
+        [DispId(1745030841)]
+        decimal LastTotalDiscountDep
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030841)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745030840)]
+        decimal LastTotalDiscountSubtotal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030840)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745030839)]
+        int LastTotalItemRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030839)]
+            get;
+        }
+        [DispId(1745030843)]
+        decimal LastTotalGrossAmount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030843)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745030842)]
+        decimal LastTotalVatAmount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030842)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [DispId(1745030844)]
+        decimal LastTotalAmountRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030844)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813238)]
+        short CashIncoming([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813239)]
+        short CashOutcoming([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813361)]
+        short PrintXReport([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813483)]
+        short SetOperatorParameters([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short CodOprSegr, [In] float Percentage);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813484)]
+        short ReadOperatorParameters([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813601)]
+        short GetPrinterInformation([In] short OperatorCode);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813607)]
+        short SetPS2Key([In] short PS2Key, [In] short PS2Function);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813608)]
+        short ReadPS2Key([In] short PS2Key);
+        [DispId(1745031346)]
+        string LastPrinterModel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031346)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745031345)]
+        string LastPrinterVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031345)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745031344)]
+        string LastPrinterCountry
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031344)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745031343)]
+        string LastPrFontCodePage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031343)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745031342)]
+        string LastEjFontCodePage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031342)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745031341)]
+        string LastKernelVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031341)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745031340)]
+        string LastFiscalEngineVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031340)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745031339)]
+        string LastConfigurationCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031339)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745031338)]
+        string LastCustomizationCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031338)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745031337)]
+        string LastCountryDependentField
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031337)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        /// <summary>
+        /// Same six-pair layout as FiscalDocumentRecord, without the adjustment fields.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813736)]
+        short UpdateTaxTotals([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount1, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount1, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount2, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount2, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount3, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount3, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount4, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount4, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount5, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount5, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount6, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount6);
+        [DispId(1745031465)]
+        short LastDGFESize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031465)]
+            get;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813855)]
+        short QueryContentByNumbers([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber, [In] [MarshalAs(UnmanagedType.BStr)] string EjContentFile);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813973)]
+        short opReadDGFEByNumbers([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber, [In] bool firstRead);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814091)]
+        short opZDGFEByNumbers([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814214)]
+        short Get_PrintEJDataByNumbers([In] short OperatorCode, [In] enumTipologiaRichiestaDGFE OperationType, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber, [In] bool firstRead);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814333)]
+        short GetPrinterConfigAndStatus([In] short OperatorCode, [In] short Parameter, [In] short Index);
+        [DispId(1745032064)]
+        string LastParameter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032064)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745032063)]
+        string LastIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032063)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745032062)]
+        string LastConfigAndStatus
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032062)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745032065)]
+        string LastRxFrameInDirectIoMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032065)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        /// <summary>
+        /// The raw input string is passed straight through. Any reply arrives in
+        /// LastRxFrameInDirectIoMode.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814461)]
+        short DirectIO([In] [MarshalAs(UnmanagedType.BStr)] string InputString);
+        /// <summary>
+        /// Password is a short, so only values from -32,768 to 32,767 can be passed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814585)]
+        short PrinterFiscalization([In] short OperatorCode, [In] short Password);
+    }
+
+
+}

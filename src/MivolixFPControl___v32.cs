@@ -1,0 +1,3129 @@
+namespace MelreRa
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Members of this interface must stay in their declared order and keep their signatures. The
+    /// runtime builds the COM call table from declaration order, so moving, inserting or removing a
+    /// member sends calls to the wrong native function.
+    /// </summary>
+    [ComImport]
+    [Guid("11DD3CCB-8515-45A0-8955-89E0B97B9A5E")]
+    [TypeLibType(16)]
+    public interface MivolixFPControl___v32
+    {
+        /// <summary>
+        /// InternalCall together with ComImport sends the call through the runtime's COM stub.
+        /// Removing it from a member makes that member unusable.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1610809462)]
+        string GetLastErrorDescription([In] short ErrorLevel, [In] int ErrorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809463)]
+        short opApriCassetto([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809464)]
+        short opAlzoCarta([In] short OperatorCode, [In] enumEPS_PAPER TipoCarta);
+
+        /// <summary>
+        /// Every amount marked Currency travels as an OLE CURRENCY. That is a 64-bit integer scaled
+        /// by 10,000, so it keeps four decimal places. A decimal such as 12.345678 arrives as
+        /// 12.3457, and values beyond about ±922 trillion cannot be converted.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809465)]
+        short opAssegno([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+
+        /// <summary>
+        /// TypeLibFunc(64) hides this method from type browsers, but it can still be called through
+        /// the interface.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809466)]
+        [TypeLibFunc(64)]
+        short opAttivazioneEuro([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809467)]
+        short opBloccoTastiera([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809468)]
+        short opContante([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal Importo = 0M);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809469)]
+        short opContanteVal([In] short OperatorCode, [In] short CurrencyCode, [In, MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount = 0M);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809470)]
+        short opCorr([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809471)]
+        short opCredCC([In] short OperatorCode, [In] short NCartaCC);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809472)]
+        short opDatiSNoFisc([In] short OperatorCode, [In] short RowFont, [In, MarshalAs(UnmanagedType.BStr)] string RowText);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809473)]
+        short opDescAgg([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Descr);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809474)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object opEndSNoFisc([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809475)]
+        short opIniSNoFisc([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809476)]
+        short opMsgVisoreCortesia([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Text, [In] short DisplayType = 0, [In] short CursorPosition = 0);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809477)]
+        short opProgConf([In] short ConfIdx, [In] short ConfValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809478)]
+        short opProgCredCC([In] short NCartaCC, [In, MarshalAs(UnmanagedType.BStr)] string Description20);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809479)]
+        short opProgDataOra([In] short dateDD, [In] short dateMM, [In] short dateYYYY, [In] short timeHH, [In] short timeMM);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809480)]
+        short opProgFlag([In] short FlagIdx, [In] short FlagValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809481)]
+        short opProgOpr([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short CodOprSegr, [In] float Percentage);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809482)]
+        short opProgReparto([In] short DepartmentCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price1, [In, MarshalAs(UnmanagedType.Currency)] decimal Price2, [In, MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short SingleItem, [In] short VatCode, [In, MarshalAs(UnmanagedType.Currency)] decimal PriceLimit, [In] short PrintoutGroup, [In] short GoodsTypologyCollection, [In, MarshalAs(UnmanagedType.BStr)] string MeasureUnit);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809483)]
+        short opProgRigaInt([In] short HeaderRowIndex, [In, MarshalAs(UnmanagedType.BStr)] string RowText);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809484)]
+        short opProgTassa([In] short VatCode, [In] float VatPercentage);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809485)]
+        short opProgTicket([In] short NTipoTicket, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal ValoreTicket);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809486)]
+        short opProgValuta([In] short CurrencyCode, [In, MarshalAs(UnmanagedType.BStr)] string DescValuta, [In] double CurrencyChangeRate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809487)]
+        short opProgTipoRigaInt([In] short HeaderRowIndex, [In] short RowFont);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809488)]
+        short opReadConf([In] short ConfIdx);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809489)]
+        short opReadCredCC([In] short NCartaCC);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809490)]
+        short opReadDataOra();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809491)]
+        short opReadFlag([In] short FlagIdx);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809492)]
+        short opReadMatrFisc([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809493)]
+        short opReadOpr([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809494)]
+        short opReadReparto([In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809495)]
+        short opReadTassa([In] short VatCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809496)]
+        short opReadTicket([In] short NTipoTicket);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809497)]
+        short opReadValuta([In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809498)]
+        short opReadTipoRigaInt([In] short HeaderRowIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809499)]
+        short opReparto([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809500)]
+        short opRepartoPercPlus([In] short OperatorCode, [In] float PercReparto);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809501)]
+        short opRepartoPercMinus([In] short OperatorCode, [In] float PercReparto);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809502)]
+        short opRepartoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809503)]
+        short opRepartoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809504)]
+        short opRepartoStorno([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809505)]
+        short opRepartoStornoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809506)]
+        short opRepartoStornoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809507)]
+        short opRepartoReso([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809508)]
+        short opRepartoResoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809509)]
+        short opRepartoResoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In, Out] ref short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809510)]
+        short opRiavvioStampaDaFineCarta([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809511)]
+        short opRigheAgg([In] short OperatorCode, [In] short RowNumber, [In, MarshalAs(UnmanagedType.BStr)] string Description);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(64)]
+        [DispId(1610809512)]
+        short opRistampaScontr([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809513)]
+        short opSBloccoTastiera([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809514)]
+        short opSubTot([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809515)]
+        short opSubTotAbbuono([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809516)]
+        short opSubTotPercPlus([In] short OperatorCode, [In] float Percentage);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809517)]
+        short opSubTotPercMinus([In] short OperatorCode, [In] float Percentage);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809518)]
+        short opTicket([In] short OperatorCode, [In] short NTipoTicket, [In, MarshalAs(UnmanagedType.Currency)] decimal ValoreTicket);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809519)]
+        short opVoidTot([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809520)]
+        short opXTotFinGior([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809521)]
+        short opXTotFinPer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809522)]
+        short opXTotOprGior([In] short OperatorCode, [In] short RequiredOperator);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809523)]
+        short opXTotOprPer([In] short OperatorCode, [In] short RequiredOperator);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809524)]
+        short opXTotOreGior([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809525)]
+        short opXTotOrePer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809526)]
+        short opXTotRepGior([In] short OperatorCode, [In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809527)]
+        short opXTotRepPer([In] short OperatorCode, [In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809528)]
+        short opZChiusuraFisc([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809529)]
+        short opZTotFinGior([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809530)]
+        short opZTotOreGior([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809531)]
+        short opZTotOprGior([In] short OperatorCode, [In] short RequiredOperator);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809532)]
+        short opZTotFinPer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809533)]
+        short opZTotOrePer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809534)]
+        short opZTotOprPer([In] short OperatorCode, [In] short RequiredOperator);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809535)]
+        short opZFiscMem([In] short OperatorCode);
+
+        /// <summary>
+        /// PortOpen, PortClose and PortIsOpen return nothing about failure except through the COM
+        /// call itself. A failure in the native component surfaces as a COMException.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809536)]
+        void PortOpen();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809537)]
+        void PortClose();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809538)]
+        bool PortIsOpen();
+
+        /// <summary>
+        /// Getter and setter share the property's DispId, as COM requires for a single property.
+        /// </summary>
+        [DispId(1745027139)]
+        string Settings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745027139)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027139)]
+            set;
+        }
+
+        [DispId(1745027138)]
+        short comPort
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027138)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027138)]
+            set;
+        }
+
+        [DispId(1745027137)]
+        MelreRa.enumEPS_EUROSETTINGS EuroSettings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027137)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027137)]
+            set;
+        }
+
+        [DispId(1745027136)]
+        short LastEERR
+        {
+            [DispId(1745027136)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027135)]
+        short LastOP
+        {
+            [DispId(1745027135)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027134)]
+        short LastOPCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027134)]
+            get;
+        }
+
+        [DispId(1745027133)]
+        string LastCodProd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745027133)]
+            get;
+        }
+
+        [DispId(1745027132)]
+        float LastQta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027132)]
+            get;
+        }
+
+        [DispId(1745027131)]
+        short LastTipoPre
+        {
+            [DispId(1745027131)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027130)]
+        decimal LastPre
+        {
+            [DispId(1745027130)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027129)]
+        decimal LastImp
+        {
+            [DispId(1745027129)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027128)]
+        decimal LastImportoValuta
+        {
+            [DispId(1745027128)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027127)]
+        short LastRep
+        {
+            [DispId(1745027127)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027126)]
+        decimal LastSubT
+        {
+            [DispId(1745027126)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027125)]
+        float LastPerc
+        {
+            [DispId(1745027125)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027124)]
+        decimal LastTotFisc
+        {
+            [DispId(1745027124)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027123)]
+        decimal LastTotNFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027123)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027122)]
+        short LastGG
+        {
+            [DispId(1745027122)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027121)]
+        short LastMM
+        {
+            [DispId(1745027121)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027120)]
+        decimal LastNettoPrecedente
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027120)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027119)]
+        short LastAA
+        {
+            [DispId(1745027119)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027118)]
+        short LastHH
+        {
+            [DispId(1745027118)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027117)]
+        short LastMin
+        {
+            [DispId(1745027117)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027116)]
+        DateTime LastDate
+        {
+            [DispId(1745027116)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027115)]
+        int LastNumSF
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027115)]
+            get;
+        }
+
+        [DispId(1745027114)]
+        int LastNumSNF
+        {
+            [DispId(1745027114)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027113)]
+        decimal LastRim
+        {
+            [DispId(1745027113)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027112)]
+        decimal LastRest
+        {
+            [DispId(1745027112)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027111)]
+        short LastCC
+        {
+            [DispId(1745027111)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027110)]
+        short LastNumTick
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027110)]
+            get;
+        }
+
+        [DispId(1745027109)]
+        short LastNValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027109)]
+            get;
+        }
+
+        [DispId(1745027108)]
+        decimal LastSubTotFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027108)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027107)]
+        decimal LastSubTotNFisc
+        {
+            [DispId(1745027107)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027106)]
+        short LastNReparto
+        {
+            [DispId(1745027106)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027105)]
+        string LastDescReparto
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027105)]
+            get;
+        }
+
+        [DispId(1745027104)]
+        decimal LastPrezzo1
+        {
+            [DispId(1745027104)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027103)]
+        decimal LastPrezzo2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027103)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027102)]
+        decimal LastPrezzo3
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027102)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027101)]
+        short LastItem
+        {
+            [DispId(1745027101)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027100)]
+        short LastNTassaRep
+        {
+            [DispId(1745027100)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027099)]
+        decimal LastLimite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027099)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027098)]
+        short LastGruppoStampa
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027098)]
+            get;
+        }
+
+        [DispId(1745027097)]
+        short LastSuperGruppoMerceologico
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027097)]
+            get;
+        }
+
+        [DispId(1745027096)]
+        string LastUMFattura
+        {
+            [DispId(1745027096)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027095)]
+        short LastNTassa
+        {
+            [DispId(1745027095)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027094)]
+        float LastAliquota
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027094)]
+            get;
+        }
+
+        [DispId(1745027093)]
+        float LastPercReparto
+        {
+            [DispId(1745027093)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027092)]
+        short LastNCartaCC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027092)]
+            get;
+        }
+
+        [DispId(1745027091)]
+        string LastDescCartaCC
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027091)]
+            get;
+        }
+
+        [DispId(1745027090)]
+        short LastNTipoTicket
+        {
+            [DispId(1745027090)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027089)]
+        string LastDescTicket
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027089)]
+            get;
+        }
+
+        [DispId(1745027088)]
+        decimal LastValoreTicket
+        {
+            [DispId(1745027088)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027087)]
+        string LastDescValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027087)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027086)]
+        double LastValoreValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027086)]
+            get;
+        }
+
+        [DispId(1745027085)]
+        short LastNumeroOperatore
+        {
+            [DispId(1745027085)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027084)]
+        string LastDescOpr
+        {
+            [DispId(1745027084)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027083)]
+        short LastCodOprSegr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            get;
+        }
+
+        [DispId(1745027082)]
+        float LastPerOpr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027082)]
+            get;
+        }
+
+        [DispId(1745027081)]
+        short LastNumFlag
+        {
+            [DispId(1745027081)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027080)]
+        short LastFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027080)]
+            get;
+        }
+
+        [DispId(1745027079)]
+        short LastNumConf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027079)]
+            get;
+        }
+
+        [DispId(1745027078)]
+        short LastConf
+        {
+            [DispId(1745027078)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027077)]
+        short LastNumRiga
+        {
+            [DispId(1745027077)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027076)]
+        short LastTipoStampa
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027076)]
+            get;
+        }
+
+        [DispId(1745027075)]
+        int LastMatrFisc
+        {
+            [DispId(1745027075)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027074)]
+        short Major
+        {
+            [DispId(1745027074)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027073)]
+        short Minor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027073)]
+            get;
+        }
+
+        [DispId(1745027072)]
+        short Revision
+        {
+            [DispId(1745027072)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809595)]
+        short opContanteEntrate([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal Importo);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809596)]
+        short opContanteUscite([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal Importo);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809597)]
+        short opContanteConDesc([In] short OperatorCode, [In] short NContante, [In, MarshalAs(UnmanagedType.Currency)] decimal ImportoContante);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809598)]
+        short opMsgPromo([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string DescrMsg);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809599)]
+        short opProgContanteConDesc([In] short NContante, [In, MarshalAs(UnmanagedType.BStr)] string Description20);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809600)]
+        short opRepartoAbbuono([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+
+        [DispId(1745027267)]
+        short LastNContanteDesc
+        {
+            [DispId(1745027267)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809681)]
+        short opScontrino([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809682)]
+        short opContanteRecCredito([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal Importo);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809683)]
+        short opAssegnoRecCredito([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809684)]
+        short opAssegnoEntrate([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809685)]
+        short opAssegnoUscite([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809686)]
+        short opAssegnoEntrateVal([In] short OperatorCode, [In] short CurrencyCode, [In, MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+
+        [DispId(1610809687)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opAssegnoUsciteVal([In] short OperatorCode, [In] short CurrencyCode, [In, MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809688)]
+        short opAssegnoVal([In] short OperatorCode, [In] short CurrencyCode, [In, MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount = 0M);
+
+        /// <summary>
+        /// Numero is an int, wider than the short codes most other methods take.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809689)]
+        short opNonCalcola([In] short OperatorCode, [In] int Numero);
+
+        [DispId(1610809690)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opContanteEntrateVal([In] short OperatorCode, [In] short CurrencyCode, [In, MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809691)]
+        short opContanteUsciteVal([In] short OperatorCode, [In] short CurrencyCode, [In, MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809692)]
+        short opPartitaIVA([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string PartitaIVA);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809693)]
+        short opCodFiscale([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string CodiceFiscale);
+
+        [DispId(1610809694)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opProgParFatt([In] short InvoiceNumber, [In] short TotalNumberOfLines, [In] short TotalNumberOfHeaderLines, [In] bool PrintHeader, [In, MarshalAs(UnmanagedType.BStr)] string TaxExemptionDescription);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809695)]
+        short opReadParFatt();
+
+        [DispId(1610809696)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadContDesc([In] short NContante);
+
+        [DispId(1610809697)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opXTotPLUGior([In] short OperatorCode, [In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809698)]
+        short opXTotPLUPer([In] short OperatorCode, [In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809699)]
+        short opZTotPLUGior([In] short OperatorCode, [In] short codPLU);
+
+        [DispId(1610809700)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opZTotPLUPer([In] short OperatorCode, [In] short codPLU);
+
+        [DispId(1610809701)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opZFNumPro([In] short OperatorCode, [In] short ZRepStart, [In] short ZRepEnd);
+
+        [DispId(1610809702)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opZFDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [DispId(1610809703)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opZSommaSFDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [DispId(1610809704)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioReparto([In] MelreRa.enumEPS_PERIODO Period, [In] short DepartmentCode);
+
+        [DispId(1610809705)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioResi([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809706)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioStorni([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809707)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioCorrezioni([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809708)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioAnnulliScontrino([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809709)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioScontiVal([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809710)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioScontiPerc([In] MelreRa.enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809711)]
+        short opReadTotaleFinanziarioMaggiorazioniPerc([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809712)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioRecCreditiContanti([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809713)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioEntrateCont([In] MelreRa.enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [DispId(1610809714)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioUsciteCont([In] MelreRa.enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [DispId(1610809715)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioContantiVal([In] MelreRa.enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809716)]
+        short opReadTotaleFinanziarioContanti([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809717)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioRecCreditiAssegni([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809718)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioEntrateAssegni([In] MelreRa.enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809719)]
+        short opReadTotaleFinanziarioUsciteAssegni([In] MelreRa.enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [DispId(1610809720)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioAssegni([In] MelreRa.enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [DispId(1610809721)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioCredCC([In] MelreRa.enumEPS_PERIODO Period, [In] short NCartaCC);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809722)]
+        short opReadTotaleFinanziarioTicket([In] MelreRa.enumEPS_PERIODO Period, [In] short TicketNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809723)]
+        short opReadTotaleFinanziarioTasse([In] MelreRa.enumEPS_PERIODO Period, [In] short VatCode);
+
+        [DispId(1610809724)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioApertureCassetto([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809725)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioFatture([In] MelreRa.enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809726)]
+        short opReadTotaleFinanziarioRicevute([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809727)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioScontriniFiscali([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809728)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioScontriniMemoriaFiscale([In] MelreRa.enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809729)]
+        short opReadTotaleFinanziarioScontriniNonFiscali([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809730)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioContantiConDesc([In] MelreRa.enumEPS_PERIODO Period, [In] short NContante);
+
+        [DispId(1745027342)]
+        string LastDescContante
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745027342)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027341)]
+        short LastNumFatt
+        {
+            [DispId(1745027341)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027340)]
+        short LastNRigheFatt
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027340)]
+            get;
+        }
+
+        [DispId(1745027339)]
+        short LastNRigheBiancheFatt
+        {
+            [DispId(1745027339)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027338)]
+        bool LastStampaIntestazione
+        {
+            [DispId(1745027338)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027337)]
+        string LastDescEsenzione
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027337)]
+            get;
+        }
+
+        [DispId(1745027336)]
+        int LastNum
+        {
+            [DispId(1745027336)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027335)]
+        short LastParametroDaLeggere
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027335)]
+            get;
+        }
+
+        [DispId(1745027334)]
+        short LastDatoLetto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027334)]
+            get;
+        }
+
+        [DispId(1745027333)]
+        int LastTotalePezziLetti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027333)]
+            get;
+        }
+
+        [DispId(1745027332)]
+        decimal LastTotaleImportiLetti
+        {
+            [DispId(1745027332)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027331)]
+        int LastTotaleConteggiLetti
+        {
+            [DispId(1745027331)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027330)]
+        decimal LastImponibileLetto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027330)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027329)]
+        double LastTotalePezziRepartoLetti
+        {
+            [DispId(1745027329)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809811)]
+        short opFattura([In] short OperatorCode, [In] int InvoiceNumber);
+
+        [DispId(1610809812)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opRicFiscale([In] short OperatorCode, [In] int FiscalDocumentNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809813)]
+        short opPromoAgg([In] short OperatorCode, [In] short RowNumber, [In, MarshalAs(UnmanagedType.BStr)] string Description);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809814)]
+        short opReadTotaleFinanziarioChiusureGiornaliere([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809815)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioFiscaleGiornaliero([In] MelreRa.enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809816)]
+        short opReadTotaleFinanziarioMaggiorazioniVal([In] MelreRa.enumEPS_PERIODO Period);
+
+        [DispId(1610809817)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadNumeroScontrino([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809818)]
+        short opPrintBarcode([In] short OperatorCode, [In] short TipoBarcode, [In, MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809819)]
+        short opRepartoValPlus([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809820)]
+        short opSubTotValPlus([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+
+        [DispId(1610809821)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opRepartoLight([In] short OperatorCode, [In] float Quantity, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] MelreRa.enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809822)]
+        short opReadStato([In] short OperatorCode);
+
+        [DispId(1610809823)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opProgLogoGrafico([In, MarshalAs(UnmanagedType.BStr)] string FullFilePath);
+
+        [DispId(1610809824)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opZDGFENumPro([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short TicketStart, [In] short TicketEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809825)]
+        short opZDGFEDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [DispId(1610809826)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadDGFENumPro([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short TicketStart, [In] short TicketEnd, [In] bool firstRead);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809827)]
+        short opReadDGFEDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] bool firstRead);
+
+        [DispId(1745027469)]
+        string LastModel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745027469)]
+            get;
+        }
+
+        [DispId(1745027468)]
+        string LastOEM
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027468)]
+            get;
+        }
+
+        [DispId(1745027467)]
+        string LastMatrFiscExtended
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745027467)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027466)]
+        bool LastTotAC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027466)]
+            get;
+        }
+
+        [DispId(1745027465)]
+        string LastCPUsw
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745027465)]
+            get;
+        }
+
+        [DispId(1745027464)]
+        string LastMFsw
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027464)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027463)]
+        string LastState
+        {
+            [DispId(1745027463)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027462)]
+        int LastNS
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027462)]
+            get;
+        }
+
+        [DispId(1745027461)]
+        int LastNR
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027461)]
+            get;
+        }
+
+        [DispId(1745027460)]
+        string LastDGFE
+        {
+            [DispId(1745027460)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027459)]
+        bool Retry
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027459)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027459)]
+            set;
+        }
+
+        [DispId(1745027560)]
+        bool OCXBusy
+        {
+            [DispId(1745027560)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027559)]
+        short TimeoutOP
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027559)]
+            get;
+            [DispId(1745027559)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027558)]
+        short TimeoutACK
+        {
+            [DispId(1745027558)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(1745027558)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027557)]
+        short LastTimeoutOP
+        {
+            [DispId(1745027557)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027556)]
+        short LastTimeoutACK
+        {
+            [DispId(1745027556)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1610809917)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opActivateESCPOSCommand([In] short OperatorCode, [In] int LenCommands, [In] bool NotUsed, [In, MarshalAs(UnmanagedType.BStr)] string Extra);
+
+        [DispId(1610809918)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opPaymentLight([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In, MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] MelreRa.enumPAYMENT_TYPE TypePayment, [In] short IndexPayment, [In] short TextAlignment);
+
+        [DispId(1610809919)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opHeaderAggiuntivo([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string DescHeader);
+
+        [DispId(1610809920)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadGranTotale();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809921)]
+        short opValMinusLight([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] short TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809922)]
+        short opRepartoStornoLight([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809923)]
+        short opRepartoResoLight([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short TextAlignment);
+
+        [DispId(1610809924)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opPrintBarcodeExtended([In] short OperatorCode, [In] short Position, [In] short Width, [In] short Height, [In] short HRI, [In] short HRIF, [In, MarshalAs(UnmanagedType.BStr)] string Extra1, [In, MarshalAs(UnmanagedType.BStr)] string Extra2, [In] short TypeBarcode, [In, MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809925)]
+        short opReadDGFEState([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809926)]
+        short opDGFEFormat([In] short OperatorCode);
+
+        [DispId(1610809927)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opTActiveTicketMode([In] short RandomNumber, [In] short Keyword);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809928)]
+        short opTOpenTicket([In] short RandomNumber, [In] short Keyword);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809929)]
+        short opTPrintTicket([In] short RandomNumber, [In] short Keyword, [In] short TypePrint, [In] short FontRow, [In, MarshalAs(UnmanagedType.BStr)] string RowToPrint);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809930)]
+        short opTCloseTicket([In] short RandomNumber, [In] short Keyword);
+
+        [DispId(1610809931)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opTCancelTicket([In] short RandomNumber, [In] short Keyword);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809932)]
+        short opTDeactiveTicketMode([In] short RandomNumber, [In] short Keyword);
+
+        [DispId(1745027568)]
+        string ExtendedLicenseGraphic
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745027568)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(1745027568)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027567)]
+        string ExtendedLicenseTicketing
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027567)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1745027567)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027566)]
+        decimal LastGranTotale
+        {
+            [DispId(1745027566)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027565)]
+        int LastNumAzzeramenti
+        {
+            [DispId(1745027565)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027564)]
+        short LastDGFEState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027564)]
+            get;
+        }
+
+        [DispId(1745027563)]
+        short LastDGFEUtil
+        {
+            [DispId(1745027563)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027562)]
+        short LastDGFENum
+        {
+            [DispId(1745027562)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027561)]
+        bool LastIsPaymentLightGlobal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027561)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810011)]
+        short opAddRowDesc([In] short OperatorCode, [In] short RowType, [In] short RowIndex, [In] short RowFont, [In, MarshalAs(UnmanagedType.BStr)] string RowText, [In, MarshalAs(UnmanagedType.BStr)] string Extra = "");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810012)]
+        short opReadRigaInt([In] short HeaderRowIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810013)]
+        short OutputStr([In, MarshalAs(UnmanagedType.BStr)] string OutputSt);
+
+        [DispId(1745027661)]
+        string LastDescrRigaIntestazione
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027661)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1610810130)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opApriScontrinoFiscale([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810131)]
+        short opStampaVisSubtotale([In] short OperatorCode, [In] MelreRa.enumTipoStampaVisSubTotale TypePrint, [In, MarshalAs(UnmanagedType.BStr)] string SpareWord);
+
+        [DispId(1610810132)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opProgPLUTable([In] short codPLU, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price1, [In, MarshalAs(UnmanagedType.Currency)] decimal Price2, [In, MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short DepartmentCode, [In, MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [DispId(1610810133)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opProgDirectPLUKey([In] short NPluKey, [In] short codPLU);
+
+        [DispId(1610810134)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opProgPS2Key([In] short PS2Key, [In] short PS2Function);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810135)]
+        short opProgSalesPromotionTable([In] short NumPromotion, [In] MelreRa.enumEPS_PROMO_TYPE TypePromotion, [In] short KeyboardCode, [In, MarshalAs(UnmanagedType.BStr)] string Barcode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short codPLU, [In, MarshalAs(UnmanagedType.BStr)] string DummyBytes);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810136)]
+        short opReadPLUTable([In] short codPLU);
+
+        [DispId(1610810137)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadDirectPLUKey([In] short NPluKey);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810138)]
+        short opReadPS2Key([In] short PS2Key);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810139)]
+        short opResetTotItemAmountPLU([In] short codPLU);
+
+        [DispId(1610810140)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadSalesPromotionTable([In] short NumPromotion);
+
+        [DispId(1610810141)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opResetSalesPromotionTableAmount([In] MelreRa.enumEPS_PROMO_TYPE TypePromotion, [In] short NumPromotion);
+
+        [DispId(1610810142)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadSalesPromotionTableAmount([In] MelreRa.enumEPS_PROMO_TYPE TypePromotion, [In] short NumPromotion);
+
+        [DispId(1610810143)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotItemAmountPLU([In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810144)]
+        int SocketOpen();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810145)]
+        int SocketClose();
+
+        [DispId(1745027770)]
+        short LastCodPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027770)]
+            get;
+        }
+
+        [DispId(1745027769)]
+        string LastDescPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745027769)]
+            get;
+        }
+
+        [DispId(1745027768)]
+        decimal LastPrice1PLU
+        {
+            [DispId(1745027768)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027767)]
+        decimal LastPrice2PLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027767)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027766)]
+        decimal LastPrice3PLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027766)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027765)]
+        short LastNRepPLU
+        {
+            [DispId(1745027765)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027764)]
+        string LastBarcodePLU
+        {
+            [DispId(1745027764)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027763)]
+        short LastNKey
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027763)]
+            get;
+        }
+
+        [DispId(1745027762)]
+        MelreRa.enumSubRim LastTipoRichiestaSubTotal
+        {
+            [DispId(1745027762)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027761)]
+        decimal LastSubRim
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027761)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027760)]
+        double LastTotItemPLU
+        {
+            [DispId(1745027760)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027759)]
+        decimal LastTotAmountPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027759)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027758)]
+        short LastNumPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027758)]
+            get;
+        }
+
+        [DispId(1745027757)]
+        MelreRa.enumEPS_PROMO_TYPE LastTypePromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027757)]
+            get;
+        }
+
+        [DispId(1745027756)]
+        short LastCodKeyPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027756)]
+            get;
+        }
+
+        [DispId(1745027755)]
+        string LastBarcodePromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027755)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027754)]
+        string LastDescPromo
+        {
+            [DispId(1745027754)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027753)]
+        decimal LastPricePromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027753)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027752)]
+        short LastNRepPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027752)]
+            get;
+        }
+
+        [DispId(1745027751)]
+        short LastCodPLUPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027751)]
+            get;
+        }
+
+        [DispId(1745027750)]
+        MelreRa.enumEPS_COMM_MODALITY COMM_Modality
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027750)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027750)]
+            set;
+        }
+
+        [DispId(1745027749)]
+        string RemotePrinterIPAddress
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027749)]
+            get;
+            [DispId(1745027749)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027748)]
+        short RemotePrinterTCPPortNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027748)]
+            get;
+            [DispId(1745027748)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027747)]
+        short LastPS2Key
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027747)]
+            get;
+        }
+
+        [DispId(1745027746)]
+        short LastPS2Fun
+        {
+            [DispId(1745027746)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745027745)]
+        short LastTotOp1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027745)]
+            get;
+        }
+
+        [DispId(1745027744)]
+        decimal LastTotImp1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027744)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027743)]
+        short LastTotOp2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027743)]
+            get;
+        }
+
+        [DispId(1745027742)]
+        decimal LastTotImp2
+        {
+            [DispId(1745027742)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810233)]
+        bool SocketIsOpen([In, Out] ref int handleSocket);
+
+        [DispId(1745027962)]
+        short TCPConnTimeOut
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027962)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027962)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810322)]
+        short opReadTotaleFinanziarioNoteDiCredito([In] MelreRa.enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810414)]
+        short opProgMatricolaFiscale([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string MatricolaFiscale);
+
+        [DispId(1610810415)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opResetPrinter([In] short OperatorCode);
+
+        [DispId(1610810416)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadGranTotaleNdc();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810417)]
+        short opTestPrinter([In] short OperatorCode);
+
+        [DispId(1745028052)]
+        string ExtendedLicenseProgramming
+        {
+            [DispId(1745028052)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(1745028052)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745028051)]
+        decimal LastGranTotaleNoteDiCredito
+        {
+            [DispId(1745028051)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810510)]
+        short opProgContanteConDescPredefinito([In] short NContante, [In, MarshalAs(UnmanagedType.Currency)] decimal Importo);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810511)]
+        short opReadContanteConDescrizionePredefinito([In] short NContante);
+
+        [DispId(1745028146)]
+        decimal LastImportoContanteDesc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028146)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745028240)]
+        int INVALID_SOCKET
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028240)]
+            get;
+        }
+
+        [DispId(1610810607)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opProgDatePeriodicalCheck([In] short dateDD, [In] short dateMM, [In] short dateYYYY);
+
+        [DispId(1610810608)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadDatePeriodicalCheck();
+
+        [DispId(1610810609)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opZDGFEDate2([In] short OperatorCode, [In] MelreRa.enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [DispId(1610810610)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadDGFEDate2([In] short OperatorCode, [In] MelreRa.enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] bool firstRead);
+
+        [DispId(1745028241)]
+        DateTime LastDatePeriodicalCheck
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028241)]
+            get;
+        }
+
+        [DispId(1610810744)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opMemoryDump([In] enum_EPS_MEMORY_DUMP MemoryType, [In, MarshalAs(UnmanagedType.BStr)] string InitAddress, [In] short BytesToRead);
+
+        [DispId(1610810745)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opChiudiScontrinoFiscale([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810746)]
+        short opBeginFiscalDocument([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal TotalAmount, [In] short InvoiceType, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610810747)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opPrintTotalAmountFiscalDocument([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610810748)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opEndFiscalDocument([In] short OperatorCode, [In] bool Confirmed, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610810749)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetInvoiceParameters([In] short InvoiceNumber, [In] short TotalNumberOfLines, [In] short TotalNumberOfHeaderLines, [In] bool PrintHeader, [In, MarshalAs(UnmanagedType.BStr)] string TaxExemptionDescription);
+
+        [DispId(1610810750)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetFiscalDocParameters([In] short FiscalDocumentNumber, [In] short TotalNumberOfLines, [In] short TotalNumberOfHeaderLines, [In] bool PrintHeader, [In] bool DefaultPrintInvoiceOrFiscalDoc);
+
+        [DispId(1610810751)]
+        [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetInvoiceManagement([In] short OperatorCode, [In] short InvoiceType, [In] short OperationType, [In, MarshalAs(UnmanagedType.Currency)] decimal OperationAmount, [In] short VatIndex, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount, [In, MarshalAs(UnmanagedType.BStr)] string Spare1, [In, MarshalAs(UnmanagedType.BStr)] string Spare2);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810752)]
+        short FiscalDocumentRecord([In] short OperatorCode, [In] short InvoiceType, [In, MarshalAs(UnmanagedType.Currency)] decimal Amount1, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount1, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount2, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount2, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount3, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount3, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount4, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount4, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount5, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount5, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount6, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount6, [In, MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentType, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610810753)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetInvoiceTrailerLine([In] short TrailerLineNumber, [In, MarshalAs(UnmanagedType.BStr)] string TrailerLineDescription);
+
+        [DispId(1610810754)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetInvoiceTrailerLine([In] short TrailerLineNumber);
+
+        [DispId(1610810755)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadMaintenanceCounter([In] enum_EPS_MAINTENANCE_COUNTER CounterType, [In] bool ResetCounter = false);
+
+        [DispId(1610810756)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetInvoiceParameters();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810757)]
+        short GetFiscalDocParameters();
+
+        [DispId(1610810758)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintInvoice([In] short OperatorCode, [In] int InvoiceNumber);
+
+        [DispId(1610810759)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintFiscalDocument([In] short OperatorCode, [In] int FiscalDocumentNumber);
+
+        [DispId(1610810760)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short BeginFiscalReceipt([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810761)]
+        short CloseFiscalReceipt([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810762)]
+        short PrintRecVoid([In] short OperatorCode);
+
+        [DispId(1610810763)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintRecItem([In] short OperatorCode, [In] float Quantity, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] MelreRa.enumEPS_ALIGNLIGHT TextAlignment);
+
+        [DispId(1610810764)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintRecRefund([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] MelreRa.enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810765)]
+        short PrintRecVoidItem([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] MelreRa.enumEPS_ALIGNLIGHT TextAlignment);
+
+        [DispId(1610810766)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintRecAjustment([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In, MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] MelreRa.enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810767)]
+        short PrintRecTotal([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In, MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] MelreRa.enumPAYMENT_TYPE TypePayment, [In] short IndexPayment, [In] MelreRa.enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810768)]
+        short PrintRecSubtotal([In] short OperatorCode, [In] MelreRa.enumTipoStampaVisSubTotale TypePrint, [In, MarshalAs(UnmanagedType.BStr)] string SpareWord);
+
+        [DispId(1610810769)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintRecText([In] short OperatorCode, [In] short RowType, [In] short RowIndex, [In] short RowFont, [In, MarshalAs(UnmanagedType.BStr)] string RowText, [In, MarshalAs(UnmanagedType.BStr)] string Extra = "");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810770)]
+        short GetFiscalReceiptNumber([In] short OperatorCode);
+
+        [DispId(1610810771)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short BeginNoFiscalReceipt([In] short OperatorCode);
+
+        [DispId(1610810772)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintRecNormal([In] short OperatorCode, [In] short RowFont, [In, MarshalAs(UnmanagedType.BStr)] string RowText);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810773)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object EndNoFiscalReceipt([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810774)]
+        short PrintBarcode([In] short OperatorCode, [In] short Position, [In] short Width, [In] short Height, [In] short HRI, [In] short HRIF, [In, MarshalAs(UnmanagedType.BStr)] string Extra1, [In, MarshalAs(UnmanagedType.BStr)] string Extra2, [In] short BarcodeType, [In, MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810775)]
+        short PrinterStatus([In] short OperatorCode);
+
+        [DispId(1610810776)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrinterReset([In] short OperatorCode);
+
+        [DispId(1610810777)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short DisplayText([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Text, [In] short DisplayType = 0, [In] short CursorPosition = 0);
+
+        [DispId(1610810778)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short EJStatus([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810779)]
+        short Get_PrintEJData([In] short OperatorCode, [In] MelreRa.enumTipologiaRichiestaDGFE OperationType, [In] MelreRa.enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] bool firstRead);
+
+        [DispId(1610810780)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short EJFormat([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810781)]
+        short OpenDrawer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810782)]
+        short DisableKeyboard([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810783)]
+        short EnableKeyboard([In] short OperatorCode);
+
+        [DispId(1610810784)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetDailyData([In] short Index, [In] short Number = 0);
+
+        [DispId(1610810785)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetHistoricData([In] short Index, [In] short Number = 0);
+
+        [DispId(1610810786)]
+        [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short ReadGranTotal();
+
+        [DispId(1610810787)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintZReport([In] short OperatorCode);
+
+        [DispId(1610810788)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintZReport_FinancialData([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810789)]
+        short PrintFMReportByNumber([In] short OperatorCode, [In] short ZRepStart, [In] short ZRepEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810790)]
+        short PrintFMReportByDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810791)]
+        short PrintFMReportSummingByDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810792)]
+        short PrintFMReportAll([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810793)]
+        short SetHeaderLine([In] short HeaderRowIndex, [In, MarshalAs(UnmanagedType.BStr)] string RowText);
+
+        [DispId(1610810794)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetHeaderLine([In] short HeaderRowIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810795)]
+        short SetFiscalManufacturingSerialNumber([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string SerialNumber, [In, MarshalAs(UnmanagedType.BStr)] string PrinterModel);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810796)]
+        short GetFiscalManufacturingSerialNumber([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810797)]
+        short SetFiscalSerialNumber([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string FiscalSerialNumber, [In, MarshalAs(UnmanagedType.BStr)] string PrinterModel, [In, MarshalAs(UnmanagedType.BStr)] string AreaID, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810798)]
+        short GetFiscalSerialNumber([In] short OperatorCode);
+
+        [DispId(1610810799)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short Get_PrintReport([In] short OperatorCode, [In] MelreRa.enum_EPS_REPORT OperationType, [In] short ReportType, [In] short DataIndex, [In, MarshalAs(UnmanagedType.BStr)] string Spare, [In] bool firstRead);
+
+        [DispId(1610810800)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short Get_PrintFMReport([In] short OperatorCode, [In] MelreRa.enum_EPS_FM_REPORT OperationType, [In] short ReportAmountType, [In] short AccessFmMode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] short ZRepStart, [In] short ZRepEnd, [In] bool firstRead);
+
+        [DispId(1610810801)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short Get_PrintEJReport([In] short OperatorCode, [In] MelreRa.enum_EPS_DGFE_REPORT OperationType, [In] short DocumentType, [In] short AccessDataMode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] short ZRepStart, [In] short ZRepEnd, [In] short TicketStart, [In] short TicketEnd, [In] short TimeHHStart, [In] short TimeMMStart, [In] short TimeSSStart, [In] short TimeHHEnd, [In] short TimeMMEnd, [In] short TimeSSEnd, [In] bool firstRead);
+
+        [DispId(1610810802)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetDate([In] short dateDD, [In] short dateMM, [In] short dateYYYY, [In] short timeHH, [In] short timeMM);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810803)]
+        short GetDate();
+
+        [DispId(1610810804)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetDepartment([In] short DepartmentCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price1, [In, MarshalAs(UnmanagedType.Currency)] decimal Price2, [In, MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short SingleItem, [In] short VatCode, [In, MarshalAs(UnmanagedType.Currency)] decimal PriceLimit, [In] short PrintoutGroup, [In] short GoodsTypologyCollection, [In, MarshalAs(UnmanagedType.BStr)] string MeasureUnit);
+
+        [DispId(1610810805)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetDepartment([In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810806)]
+        short SetPLU([In] short CodePLU, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price1, [In, MarshalAs(UnmanagedType.Currency)] decimal Price2, [In, MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short DepartmentCode, [In, MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [DispId(1610810807)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetPLU([In] short CodePLU);
+
+        [DispId(1610810808)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetVatTable([In] short VatCode, [In] float VatPercentage);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810809)]
+        short GetVatTable([In] short VatCode);
+
+        [DispId(1610810810)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetFlags([In] short FlagIdx, [In] short FlagValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810811)]
+        short GetFlags([In] short FlagIdx);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(64)]
+        [DispId(1610810812)]
+        short SetConfigurazion([In] short ConfIdx, [In] short ConfValue);
+
+        [DispId(1610810813)]
+        [TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetConfigurazion([In] short ConfIdx);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810814)]
+        short SetHeaderFont([In] short HeaderRowIndex, [In] short RowFont);
+
+        [DispId(1610810815)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetHeaderFont([In] short HeaderRowIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810816)]
+        short PrintRecAdjustmentVoid([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In, MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] MelreRa.enum_EPS_DISPLAY_ALIGNMENT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810817)]
+        short PrintRecTotalVoid([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In, MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] MelreRa.enumPAYMENT_TYPE PaymentType, [In] short PaymentIndex, [In] MelreRa.enum_EPS_DISPLAY_ALIGNMENT TextAlignment);
+
+        [DispId(1745028365)]
+        bool LastMaintenanceCounterReset
+        {
+            [DispId(1745028365)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028364)]
+        MelreRa.enum_EPS_MAINTENANCE_COUNTER LastMaintenanceCounterType
+        {
+            [DispId(1745028364)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028363)]
+        int LastMaintenanceCounterValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028363)]
+            get;
+        }
+
+        [DispId(1745028362)]
+        MelreRa.enum_EPS_MEMORY_DUMP LastMemoryDumpType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028362)]
+            get;
+        }
+
+        [DispId(1745028361)]
+        string LastMemoryDumpHexInitAddressToRead
+        {
+            [DispId(1745028361)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028360)]
+        short LastMemoryDumpBytesToRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028360)]
+            get;
+        }
+
+        [DispId(1745028359)]
+        string LastMemoryDump
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028359)]
+            get;
+        }
+
+        [DispId(1745028358)]
+        short LastFiscalDocNumber
+        {
+            [DispId(1745028358)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028357)]
+        short LastFiscalDocNumberOfLines
+        {
+            [DispId(1745028357)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028356)]
+        short LastFiscalDocNumberOfHeaderLines
+        {
+            [DispId(1745028356)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028355)]
+        bool LastFiscalDocPrintHeader
+        {
+            [DispId(1745028355)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028354)]
+        bool LastFiscalDocDefaultPrintFiscalDoc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028354)]
+            get;
+        }
+
+        [DispId(1745028353)]
+        short LastTrailerLineNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028353)]
+            get;
+        }
+
+        [DispId(1745028352)]
+        string LastTrailerLineDescription
+        {
+            [DispId(1745028352)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028351)]
+        string LastFSN
+        {
+            [DispId(1745028351)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028350)]
+        string LastAPPROVAL
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028350)]
+            get;
+        }
+
+        [DispId(1745028349)]
+        string LastAREAID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745028349)]
+            get;
+        }
+
+        [DispId(1745028348)]
+        short LastSec
+        {
+            [DispId(1745028348)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028347)]
+        short LastZReportNumber
+        {
+            [DispId(1745028347)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028346)]
+        short LastTicketNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028346)]
+            get;
+        }
+
+        [DispId(1745028345)]
+        short LastDocType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028345)]
+            get;
+        }
+
+        [DispId(1745028344)]
+        short LastRowFont
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028344)]
+            get;
+        }
+
+        [DispId(1745028343)]
+        short LastOperationType
+        {
+            [DispId(1745028343)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028342)]
+        short LastEJRowNumber
+        {
+            [DispId(1745028342)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028341)]
+        DateTime LastTimeStamp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028341)]
+            get;
+        }
+
+        [DispId(1745028340)]
+        string LastFMData
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745028340)]
+            get;
+        }
+
+        [DispId(1745028339)]
+        string LastReportData
+        {
+            [DispId(1745028339)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028546)]
+        bool OEMStringConversion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028546)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028546)]
+            set;
+        }
+
+        [DispId(1610810929)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintRecAdjustment([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In, MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] MelreRa.enumEPS_ALIGNLIGHT TextAlignment);
+
+        [DispId(1610810930)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetForeignCurrency([In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810931)]
+        short SetForeignCurrency([In] short CurrencyCode, [In, MarshalAs(UnmanagedType.BStr)] string CurrencyDescription, [In] double CurrencyChangeRate, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1745028549)]
+        short LastForeignCurrencyCode
+        {
+            [DispId(1745028549)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745028548)]
+        string LastForeignCurrencyDescription
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028548)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028547)]
+        double LastForeignCurrencyChangeRate
+        {
+            [DispId(1745028547)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811039)]
+        short SetInvoiceCustomerHeaderLine([In] short OperatorCode, [In] short RowIndex, [In] short RowFont, [In, MarshalAs(UnmanagedType.BStr)] string RowText, [In, MarshalAs(UnmanagedType.BStr)] string Extra = "");
+
+        [DispId(1610811040)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opReadTotaleFinanziarioPrimoNrUltimoNrFattura([In] MelreRa.enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811041)]
+        short opReadTotaleFinanziarioTasseFatture([In] MelreRa.enumEPS_PERIODO Period, [In] short VatCode);
+
+        [DispId(1610811150)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetData([In] MelreRa.enumEPS_PERIODO Period, [In] short Index, [In] short Number = 0);
+
+        [DispId(1745028770)]
+        short LastNCategoryPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028770)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811258)]
+        short SetPluExt([In] short CodPLUExt, [In, MarshalAs(UnmanagedType.BStr)] string ean13, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short CatNumber);
+
+        [DispId(1610811259)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short EditPluPriceExt([In] short CodPLUExt, [In, MarshalAs(UnmanagedType.BStr)] string ean13, [In, MarshalAs(UnmanagedType.Currency)] decimal Price);
+
+        [DispId(1610811260)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short ErasePluExt([In] short CodPLUExt, [In, MarshalAs(UnmanagedType.BStr)] string ean13);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811370)]
+        short GetPLUExt([In] short CodPLUExt, [In, MarshalAs(UnmanagedType.BStr)] string ean13);
+
+        [DispId(1610811371)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetPLUPriceExt([In] short CodPLUExt, [In, MarshalAs(UnmanagedType.BStr)] string ean13);
+
+        [DispId(1610811482)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetPrintResetPluTotalsExt([In] short OperatorCode, [In] short RegisterOperation, [In] short CodPLUExt, [In, MarshalAs(UnmanagedType.BStr)] string ean13);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811593)]
+        short BeginFiscalDocument([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal TotalAmount, [In] short InvoiceType, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811594)]
+        short PrintTotalAmountFiscalDocument([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811595)]
+        short EndFiscalDocument([In] short OperatorCode, [In] bool Confirmed, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610811706)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short BeginInsertion([In] short OperatorCode, [In] int TimeOut, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610811707)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short EndInsertion([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610811708)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short BeginRemoval([In] short OperatorCode, [In] int TimeOut, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610811709)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short EndRemoval([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610811820)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short AdditionalFiscalDocumentHeader([In] short OperatorCode, [In] MelreRa.enumEPS_ADDITIONAL_FISCAL_DOCUMENT_HEADER_LOCATION AdditionalHeaderLocation, [In] short RowIndex, [In] short RowFont, [In, MarshalAs(UnmanagedType.BStr)] string RowText, [In, MarshalAs(UnmanagedType.BStr)] string Extra = "");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811931)]
+        short QueryContent([In] short OperatorCode, [In] MelreRa.enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In, MarshalAs(UnmanagedType.BStr)] string EjContentFile);
+
+        [DispId(1610812044)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short PrintRecRefundVoid([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] MelreRa.enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812157)]
+        short PrintRecPlu([In] short OperatorCode, [In] short OperationKind, [In] int codPLU, [In, MarshalAs(UnmanagedType.BStr)] string ean13, [In] float Quantity, [In] MelreRa.enumEPS_ALIGNLIGHT TextAlignment, [In, MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1610812274)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opClientServerMode();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812275)]
+        short opProductData([In, MarshalAs(UnmanagedType.BStr)] string ProductCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short PriceKind, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode);
+
+        [DispId(1610812276)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opMissingProductData();
+
+        [DispId(1610812277)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opProductDataForDisplay([In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short PriceKind, [In, MarshalAs(UnmanagedType.Currency)] decimal Price);
+
+        [DispId(1745029887)]
+        MelreRa.enumEPS_OPERATING_MODE OPERATING_Mode
+        {
+            [DispId(1745029887)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(1745029887)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745029886)]
+        string LastRxDataInClientServerMode
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745029886)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1610812397)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetConfiguration([In] short ConfIdx, [In] short ConfValue);
+
+        [DispId(1610812398)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetConfiguration([In] short ConfIdx);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812518)]
+        short SetSerialNumber_Greece([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string SerialNumber, [In, MarshalAs(UnmanagedType.BStr)] string productionYear);
+
+        [TypeLibFunc(64)]
+        [DispId(1610812633)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void CommunicationTest();
+
+        [DispId(1610812753)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short ReadGrandTotal();
+
+        [DispId(1610812868)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetCategory([In] short CatNumber, [In, MarshalAs(UnmanagedType.BStr)] string Description20);
+
+        [DispId(1610812986)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short ReadCategory([In] short CatNumber);
+
+        [DispId(1745030598)]
+        short LastNCategory
+        {
+            [DispId(1745030598)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745030597)]
+        string LastDescCategory
+        {
+            [DispId(1745030597)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1610813104)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetGrandTotal([In] short GrandTotalCode, [In] short Spare = 0);
+
+        [DispId(1745030715)]
+        short LastGrandTotalCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030715)]
+            get;
+        }
+
+        [DispId(1745030834)]
+        int LastInvoiceStartNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030834)]
+            get;
+        }
+
+        [DispId(1745030833)]
+        int LastInvoiceEndNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030833)]
+            get;
+        }
+
+        [DispId(1745030838)]
+        int LastTotalDocumentClassI
+        {
+            [DispId(1745030838)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745030837)]
+        int LastTotalDocumentClassIII
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030837)]
+            get;
+        }
+
+        [DispId(1745030836)]
+        decimal LastAmountFromScale
+        {
+            [DispId(1745030836)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745030835)]
+        int LastWeightFromScale
+        {
+            [DispId(1745030835)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745030841)]
+        decimal LastTotalDiscountDep
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030841)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745030840)]
+        decimal LastTotalDiscountSubtotal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030840)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745030839)]
+        int LastTotalItemRead
+        {
+            [DispId(1745030839)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745030843)]
+        decimal LastTotalGrossAmount
+        {
+            [DispId(1745030843)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745030842)]
+        decimal LastTotalVatAmount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030842)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745030844)]
+        decimal LastTotalAmountRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030844)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1610813238)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short CashIncoming([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal Amount);
+
+        [DispId(1610813239)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short CashOutcoming([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal Amount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813361)]
+        short PrintXReport([In] short OperatorCode);
+
+        [DispId(1610813483)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short SetOperatorParameters([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short CodOprSegr, [In] float Percentage);
+
+        [DispId(1610813484)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short ReadOperatorParameters([In] short OperatorCode);
+
+        [DispId(1610813601)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetPrinterInformation([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813607)]
+        short SetPS2Key([In] short PS2Key, [In] short PS2Function);
+
+        [DispId(1610813608)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short ReadPS2Key([In] short PS2Key);
+
+        [DispId(1745031346)]
+        string LastPrinterModel
+        {
+            [DispId(1745031346)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745031345)]
+        string LastPrinterVersion
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031345)]
+            get;
+        }
+
+        [DispId(1745031344)]
+        string LastPrinterCountry
+        {
+            [DispId(1745031344)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745031343)]
+        string LastPrFontCodePage
+        {
+            [DispId(1745031343)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031342)]
+        string LastEjFontCodePage
+        {
+            [DispId(1745031342)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031341)]
+        string LastKernelVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745031341)]
+            get;
+        }
+
+        [DispId(1745031340)]
+        string LastFiscalEngineVersion
+        {
+            [DispId(1745031340)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031339)]
+        string LastConfigurationCode
+        {
+            [DispId(1745031339)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031338)]
+        string LastCustomizationCode
+        {
+            [DispId(1745031338)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031337)]
+        string LastCountryDependentField
+        {
+            [DispId(1745031337)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1610813736)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short UpdateTaxTotals([In] short OperatorCode, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount1, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount1, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount2, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount2, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount3, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount3, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount4, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount4, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount5, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount5, [In, MarshalAs(UnmanagedType.Currency)] decimal GrosAmount6, [In, MarshalAs(UnmanagedType.Currency)] decimal VatAmount6);
+
+        [DispId(1745031465)]
+        short LastDGFESize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031465)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813855)]
+        short QueryContentByNumbers([In] short OperatorCode, [In] MelreRa.enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber, [In, MarshalAs(UnmanagedType.BStr)] string EjContentFile);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813973)]
+        short opReadDGFEByNumbers([In] short OperatorCode, [In] MelreRa.enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber, [In] bool firstRead);
+
+        [DispId(1610814091)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short opZDGFEByNumbers([In] short OperatorCode, [In] MelreRa.enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber);
+
+        [DispId(1610814214)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short Get_PrintEJDataByNumbers([In] short OperatorCode, [In] MelreRa.enumTipologiaRichiestaDGFE OperationType, [In] MelreRa.enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber, [In] bool firstRead);
+
+        [DispId(1610814333)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short GetPrinterConfigAndStatus([In] short OperatorCode, [In] short Parameter, [In] short Index);
+
+        [DispId(1745032064)]
+        string LastParameter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032064)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745032063)]
+        string LastIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032063)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745032062)]
+        string LastConfigAndStatus
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(1745032062)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [DispId(1745032065)]
+        string LastRxFrameInDirectIoMode
+        {
+            [DispId(1745032065)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1610814461)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        short DirectIO([In, MarshalAs(UnmanagedType.BStr)] string InputString);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814585)]
+        short PrinterFiscalization([In] short OperatorCode, [In] short Password);
+    }
+}

@@ -1,0 +1,3433 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace MelreRa
+{
+    /// <summary>
+    /// This COM import binds to the interface with this GUID. Changing the GUID, or adding,
+    /// removing or reordering members, shifts the vtable slots the runtime calls through, and every
+    /// later call lands on the wrong native method. Each member below must stay in the declared
+    /// order with its DispId unchanged.
+    /// </summary>
+    [Guid("85F1ADA0-E643-4E30-9C82-ACEEC69B71BA")]
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface MivolixFPControl___v39
+    {
+        /// <summary>
+        /// Methods here carry InternalCall because the runtime routes them through the COM interop
+        /// stub, not managed IL. The DispId is the late-bound identifier the native object answers
+        /// to, so it must match the type library exactly, even where two members look alike.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809462)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetLastErrorDescription([In] short ErrorLevel, [In] int ErrorCode);
+
+        /// <summary>
+        /// Most op* methods return a short result code and take an OperatorCode as a short.
+        /// Operator numbers outside -32768 to 32767 cannot be passed. The meaning of each returned
+        /// value comes from the native component, not from this declaration.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809463)]
+        short opApriCassetto([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809464)]
+        short opAlzoCarta([In] short OperatorCode, [In] enumEPS_PAPER TipoCarta);
+
+        /// <summary>
+        /// Currency marshalling sends the decimal as an OLE CY: a 64-bit integer scaled by 10,000.
+        /// An ImportoAssegno of 12.3456 travels as 123456. Digits past the fourth decimal place
+        /// cannot be carried. Values beyond roughly ±922 trillion cannot be converted, and the call
+        /// fails in the marshaller before reaching the printer.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809465)]
+        short opAssegno([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+
+        /// <summary>
+        /// FHidden only hides this method from type-library browsers. It is still a live vtable
+        /// slot and must stay in place even if no caller uses it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809466)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        short opAttivazioneEuro([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809467)]
+        short opBloccoTastiera([In] short OperatorCode);
+
+        /// <summary>
+        /// The default of 0.0000m is copied into each caller at compile time. Editing it here does
+        /// not change already-compiled callers until they are rebuilt, and omitting the argument
+        /// always sends zero, never "no amount".
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809468)]
+        short opContante([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo = 0.0000m);
+
+        /// <summary>
+        /// CurrencyAmount is a Currency value in the foreign currency chosen by CurrencyCode, not
+        /// in the base currency. Like every Currency argument it keeps at most four decimal places,
+        /// so 1.23456 cannot be carried exactly.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809469)]
+        short opContanteVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount = 0.0000m);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809470)]
+        short opCorr([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809471)]
+        short opCredCC([In] short OperatorCode, [In] short NCartaCC);
+
+        /// <summary>
+        /// RowFont and RowText go across as separate arguments. The string is marshalled as a BSTR,
+        /// so a null reference arrives as a null BSTR, not as an empty string.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809472)]
+        short opDatiSNoFisc([In] short OperatorCode, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809473)]
+        short opDescAgg([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Descr);
+
+        /// <summary>
+        /// The return is marshalled as a VARIANT and surfaces as object, not short. Callers must
+        /// inspect its runtime type before converting, because a direct cast to short fails if the
+        /// variant holds another type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809474)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object opEndSNoFisc([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809475)]
+        short opIniSNoFisc([In] short OperatorCode);
+
+        /// <summary>
+        /// DisplayType and CursorPosition default to zero at the call site. Callers that omit them
+        /// always send 0, 0.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809476)]
+        short opMsgVisoreCortesia([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Text, [In] short DisplayType = 0, [In] short CursorPosition = 0);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809477)]
+        short opProgConf([In] short ConfIdx, [In] short ConfValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809478)]
+        short opProgCredCC([In] short NCartaCC, [In] [MarshalAs(UnmanagedType.BStr)] string Description20);
+
+        /// <summary>
+        /// Date and time travel as five separate shorts, with the year as four digits (for example
+        /// 2024, not 24). Nothing in this declaration validates the combination, so an impossible
+        /// date such as 31/02 reaches the native side unchanged.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809479)]
+        short opProgDataOra([In] short dateDD, [In] short dateMM, [In] short dateYYYY, [In] short timeHH, [In] short timeMM);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809480)]
+        short opProgFlag([In] short FlagIdx, [In] short FlagValue);
+
+        /// <summary>
+        /// Percentage is a single-precision float. Values such as 10.5 are exact, but 0.1 is not,
+        /// and the native side receives the nearest float (about 0.100000001).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809481)]
+        short opProgOpr([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short CodOprSegr, [In] float Percentage);
+
+        /// <summary>
+        /// This call takes eleven positional arguments with three Currency prices in a row.
+        /// Swapping Price1 to Price3 or PriceLimit compiles without error because they share a
+        /// type, so argument order must be kept by hand.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809482)]
+        short opProgReparto([In] short DepartmentCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price1, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price2, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short SingleItem, [In] short VatCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal PriceLimit, [In] short PrintoutGroup, [In] short GoodsTypologyCollection, [In] [MarshalAs(UnmanagedType.BStr)] string MeasureUnit);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809483)]
+        short opProgRigaInt([In] short HeaderRowIndex, [In] [MarshalAs(UnmanagedType.BStr)] string RowText);
+
+        /// <summary>
+        /// VatPercentage is a float, so a rate such as 22 is exact, while a rate with more decimal
+        /// digits is rounded to single precision before the call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809484)]
+        short opProgTassa([In] short VatCode, [In] float VatPercentage);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809485)]
+        short opProgTicket([In] short NTipoTicket, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal ValoreTicket);
+
+        /// <summary>
+        /// CurrencyChangeRate is a double, unlike the float percentages elsewhere. Exchange rates
+        /// therefore keep about 15 significant digits.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809486)]
+        short opProgValuta([In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.BStr)] string DescValuta, [In] double CurrencyChangeRate);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809487)]
+        short opProgTipoRigaInt([In] short HeaderRowIndex, [In] short RowFont);
+
+        /// <summary>
+        /// The op*Read* and Get* calls return only a short status. The data they fetch is not in
+        /// the return value, and callers read it from the Last* properties on the same object.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809488)]
+        short opReadConf([In] short ConfIdx);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809489)]
+        short opReadCredCC([In] short NCartaCC);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809490)]
+        short opReadDataOra();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809491)]
+        short opReadFlag([In] short FlagIdx);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809492)]
+        short opReadMatrFisc([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809493)]
+        short opReadOpr([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809494)]
+        short opReadReparto([In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809495)]
+        short opReadTassa([In] short VatCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809496)]
+        short opReadTicket([In] short NTipoTicket);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809497)]
+        short opReadValuta([In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809498)]
+        short opReadTipoRigaInt([In] short HeaderRowIndex);
+
+        /// <summary>
+        /// ProductCode defaults to a string of forty '0' characters. Omitting it always sends that
+        /// fixed text, never null or an empty string. PriceKind defaults to 1 at the call site.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809499)]
+        short opReparto([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809500)]
+        short opRepartoPercPlus([In] short OperatorCode, [In] float PercReparto);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809501)]
+        short opRepartoPercMinus([In] short OperatorCode, [In] float PercReparto);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809502)]
+        short opRepartoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        /// <summary>
+        /// Quantity is a float, so fractional quantities such as 0.333 are rounded to single
+        /// precision. opRepartoQInt is the variant that takes an exact whole-number quantity as a
+        /// short.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809503)]
+        short opRepartoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809504)]
+        short opRepartoStorno([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809505)]
+        short opRepartoStornoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809506)]
+        short opRepartoStornoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809507)]
+        short opRepartoReso([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809508)]
+        short opRepartoResoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        /// <summary>
+        /// Unlike its sibling methods, DepartmentCode here is passed by reference in both
+        /// directions. The caller must pass a variable, not a literal, and the native side may
+        /// overwrite that variable's value after the call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809509)]
+        short opRepartoResoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In][Out] ref short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)] string ProductCode = "0000000000000000000000000000000000000000");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809510)]
+        short opRiavvioStampaDaFineCarta([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809511)]
+        short opRigheAgg([In] short OperatorCode, [In] short RowNumber, [In] [MarshalAs(UnmanagedType.BStr)] string Description);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809512)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        short opRistampaScontr([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809513)]
+        short opSBloccoTastiera([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809514)]
+        short opSubTot([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809515)]
+        short opSubTotAbbuono([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809516)]
+        short opSubTotPercPlus([In] short OperatorCode, [In] float Percentage);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809517)]
+        short opSubTotPercMinus([In] short OperatorCode, [In] float Percentage);
+
+        /// <summary>
+        /// ValoreTicket is Currency and NTipoTicket is a short index. Both are passed positionally
+        /// after OperatorCode.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809518)]
+        short opTicket([In] short OperatorCode, [In] short NTipoTicket, [In] [MarshalAs(UnmanagedType.Currency)] decimal ValoreTicket);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809519)]
+        short opVoidTot([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809520)]
+        short opXTotFinGior([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809521)]
+        short opXTotFinPer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809522)]
+        short opXTotOprGior([In] short OperatorCode, [In] short RequiredOperator);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809523)]
+        short opXTotOprPer([In] short OperatorCode, [In] short RequiredOperator);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809524)]
+        short opXTotOreGior([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809525)]
+        short opXTotOrePer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809526)]
+        short opXTotRepGior([In] short OperatorCode, [In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809527)]
+        short opXTotRepPer([In] short OperatorCode, [In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809528)]
+        short opZChiusuraFisc([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809529)]
+        short opZTotFinGior([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809530)]
+        short opZTotOreGior([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809531)]
+        short opZTotOprGior([In] short OperatorCode, [In] short RequiredOperator);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809532)]
+        short opZTotFinPer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809533)]
+        short opZTotOrePer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809534)]
+        short opZTotOprPer([In] short OperatorCode, [In] short RequiredOperator);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809535)]
+        short opZFiscMem([In] short OperatorCode);
+
+        /// <summary>
+        /// PortOpen, PortClose and PortIsOpen act on the serial connection configured through
+        /// comPort and Settings, which are set as properties before opening.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809536)]
+        void PortOpen();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809537)]
+        void PortClose();
+
+        /// <summary>
+        /// The bool return is marshalled as a VARIANT_BOOL under COM interop defaults and arrives
+        /// as an ordinary true or false.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809538)]
+        bool PortIsOpen();
+
+        /// <summary>
+        /// Property accessors repeat the property's DispId on both get and set. All three must stay
+        /// identical, or late-bound access resolves to the wrong member.
+        /// </summary>
+        [DispId(1745027139)]
+        string Settings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027139)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027139)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        /// <summary>
+        /// comPort is a short, so port numbers are limited to the short range.
+        /// </summary>
+        [DispId(1745027138)]
+        short comPort
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027138)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027138)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027137)]
+        enumEPS_EUROSETTINGS EuroSettings
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027137)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027137)]
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// The Last* properties below are read-only, with a get accessor only. Assigning to them
+        /// does not compile.
+        /// </summary>
+        [DispId(1745027136)]
+        short LastEERR
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027136)]
+            get;
+        }
+
+        [DispId(1745027135)]
+        short LastOP
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027135)]
+            get;
+        }
+
+        [DispId(1745027134)]
+        short LastOPCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027134)]
+            get;
+        }
+
+        [DispId(1745027133)]
+        string LastCodProd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027133)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027132)]
+        float LastQta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027132)]
+            get;
+        }
+
+        [DispId(1745027131)]
+        short LastTipoPre
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027131)]
+            get;
+        }
+
+        /// <summary>
+        /// Currency-typed properties come back through the same 10,000-scaled CY conversion. They
+        /// therefore always have at most four decimal places.
+        /// </summary>
+        [DispId(1745027130)]
+        decimal LastPre
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027130)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027129)]
+        decimal LastImp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027129)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027128)]
+        decimal LastImportoValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027128)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027127)]
+        short LastRep
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027127)]
+            get;
+        }
+
+        [DispId(1745027126)]
+        decimal LastSubT
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027126)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027125)]
+        float LastPerc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027125)]
+            get;
+        }
+
+        [DispId(1745027124)]
+        decimal LastTotFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027124)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027123)]
+        decimal LastTotNFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027123)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027122)]
+        short LastGG
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027122)]
+            get;
+        }
+
+        [DispId(1745027121)]
+        short LastMM
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027121)]
+            get;
+        }
+
+        [DispId(1745027120)]
+        decimal LastNettoPrecedente
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027120)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027119)]
+        short LastAA
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027119)]
+            get;
+        }
+
+        [DispId(1745027118)]
+        short LastHH
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027118)]
+            get;
+        }
+
+        [DispId(1745027117)]
+        short LastMin
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027117)]
+            get;
+        }
+
+        /// <summary>
+        /// DateTime is marshalled from an OLE DATE, a double counting days from 30 December 1899. A
+        /// zero OLE date therefore reads back as that date, not as DateTime.MinValue.
+        /// </summary>
+        [DispId(1745027116)]
+        DateTime LastDate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027116)]
+            get;
+        }
+
+        /// <summary>
+        /// This counter is an int while many neighbouring counters are shorts. The types differ per
+        /// property, so reading into a short variable may need an explicit narrowing cast.
+        /// </summary>
+        [DispId(1745027115)]
+        int LastNumSF
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027115)]
+            get;
+        }
+
+        [DispId(1745027114)]
+        int LastNumSNF
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027114)]
+            get;
+        }
+
+        [DispId(1745027113)]
+        decimal LastRim
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027113)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027112)]
+        decimal LastRest
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027112)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027111)]
+        short LastCC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027111)]
+            get;
+        }
+
+        [DispId(1745027110)]
+        short LastNumTick
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027110)]
+            get;
+        }
+
+        [DispId(1745027109)]
+        short LastNValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027109)]
+            get;
+        }
+
+        [DispId(1745027108)]
+        decimal LastSubTotFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027108)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027107)]
+        decimal LastSubTotNFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027107)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027106)]
+        short LastNReparto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027106)]
+            get;
+        }
+
+        [DispId(1745027105)]
+        string LastDescReparto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027105)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027104)]
+        decimal LastPrezzo1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027104)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027103)]
+        decimal LastPrezzo2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027103)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027102)]
+        decimal LastPrezzo3
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027102)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027101)]
+        short LastItem
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027101)]
+            get;
+        }
+
+        [DispId(1745027100)]
+        short LastNTassaRep
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027100)]
+            get;
+        }
+
+        [DispId(1745027099)]
+        decimal LastLimite
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027099)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027098)]
+        short LastGruppoStampa
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027098)]
+            get;
+        }
+
+        [DispId(1745027097)]
+        short LastSuperGruppoMerceologico
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027097)]
+            get;
+        }
+
+        [DispId(1745027096)]
+        string LastUMFattura
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027096)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027095)]
+        short LastNTassa
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027095)]
+            get;
+        }
+
+        [DispId(1745027094)]
+        float LastAliquota
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027094)]
+            get;
+        }
+
+        [DispId(1745027093)]
+        float LastPercReparto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027093)]
+            get;
+        }
+
+        [DispId(1745027092)]
+        short LastNCartaCC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027092)]
+            get;
+        }
+
+        [DispId(1745027091)]
+        string LastDescCartaCC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027091)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027090)]
+        short LastNTipoTicket
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027090)]
+            get;
+        }
+
+        [DispId(1745027089)]
+        string LastDescTicket
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027089)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027088)]
+        decimal LastValoreTicket
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027088)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027087)]
+        string LastDescValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027087)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// This value is a double, while the percentage properties nearby are float. The exchange
+        /// rate keeps more precision than the rates and percentages.
+        /// </summary>
+        [DispId(1745027086)]
+        double LastValoreValuta
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027086)]
+            get;
+        }
+
+        [DispId(1745027085)]
+        short LastNumeroOperatore
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027085)]
+            get;
+        }
+
+        [DispId(1745027084)]
+        string LastDescOpr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027084)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027083)]
+        short LastCodOprSegr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            get;
+        }
+
+        [DispId(1745027082)]
+        float LastPerOpr
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027082)]
+            get;
+        }
+
+        [DispId(1745027081)]
+        short LastNumFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027081)]
+            get;
+        }
+
+        [DispId(1745027080)]
+        short LastFlag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027080)]
+            get;
+        }
+
+        [DispId(1745027079)]
+        short LastNumConf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027079)]
+            get;
+        }
+
+        [DispId(1745027078)]
+        short LastConf
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027078)]
+            get;
+        }
+
+        [DispId(1745027077)]
+        short LastNumRiga
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027077)]
+            get;
+        }
+
+        [DispId(1745027076)]
+        short LastTipoStampa
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027076)]
+            get;
+        }
+
+        /// <summary>
+        /// LastMatrFisc is an int. The textual form appears separately in LastMatrFiscExtended.
+        /// </summary>
+        [DispId(1745027075)]
+        int LastMatrFisc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027075)]
+            get;
+        }
+
+        [DispId(1745027074)]
+        short Major
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027074)]
+            get;
+        }
+
+        [DispId(1745027073)]
+        short Minor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027073)]
+            get;
+        }
+
+        [DispId(1745027072)]
+        short Revision
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027072)]
+            get;
+        }
+
+        /// <summary>
+        /// Members from here on were appended after the earlier block. Their DispIds jump ranges,
+        /// and new members may only be added after the last existing one.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809595)]
+        short opContanteEntrate([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809596)]
+        short opContanteUscite([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809597)]
+        short opContanteConDesc([In] short OperatorCode, [In] short NContante, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoContante);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809598)]
+        short opMsgPromo([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string DescrMsg);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809599)]
+        short opProgContanteConDesc([In] short NContante, [In] [MarshalAs(UnmanagedType.BStr)] string Description20);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809600)]
+        short opRepartoAbbuono([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+
+        [DispId(1745027267)]
+        short LastNContanteDesc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027267)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809681)]
+        short opScontrino([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809682)]
+        short opContanteRecCredito([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809683)]
+        short opAssegnoRecCredito([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809684)]
+        short opAssegnoEntrate([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809685)]
+        short opAssegnoUscite([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal ImportoAssegno);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809686)]
+        short opAssegnoEntrateVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809687)]
+        short opAssegnoUsciteVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809688)]
+        short opAssegnoVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount = 0.0000m);
+
+        /// <summary>
+        /// Numero is an int, not a short, so values above 32767 can be passed here.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809689)]
+        short opNonCalcola([In] short OperatorCode, [In] int Numero);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809690)]
+        short opContanteEntrateVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809691)]
+        short opContanteUsciteVal([In] short OperatorCode, [In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal CurrencyAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809692)]
+        short opPartitaIVA([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string PartitaIVA);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809693)]
+        short opCodFiscale([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string CodiceFiscale);
+
+        /// <summary>
+        /// InvoiceNumber is a short here but an int in opFattura and PrintInvoice. Invoice numbers
+        /// above 32767 fit the latter calls but not this one.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809694)]
+        short opProgParFatt([In] short InvoiceNumber, [In] short TotalNumberOfLines, [In] short TotalNumberOfHeaderLines, [In] bool PrintHeader, [In] [MarshalAs(UnmanagedType.BStr)] string TaxExemptionDescription);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809695)]
+        short opReadParFatt();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809696)]
+        short opReadContDesc([In] short NContante);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809697)]
+        short opXTotPLUGior([In] short OperatorCode, [In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809698)]
+        short opXTotPLUPer([In] short OperatorCode, [In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809699)]
+        short opZTotPLUGior([In] short OperatorCode, [In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809700)]
+        short opZTotPLUPer([In] short OperatorCode, [In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809701)]
+        short opZFNumPro([In] short OperatorCode, [In] short ZRepStart, [In] short ZRepEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809702)]
+        short opZFDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809703)]
+        short opZSommaSFDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        /// <summary>
+        /// Period selects which totals set is read. It is an enum marshalled as its underlying
+        /// integer, so casting an undefined integer to enumEPS_PERIODO still compiles and is sent
+        /// unchanged.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809704)]
+        short opReadTotaleFinanziarioReparto([In] enumEPS_PERIODO Period, [In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809705)]
+        short opReadTotaleFinanziarioResi([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809706)]
+        short opReadTotaleFinanziarioStorni([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809707)]
+        short opReadTotaleFinanziarioCorrezioni([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809708)]
+        short opReadTotaleFinanziarioAnnulliScontrino([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809709)]
+        short opReadTotaleFinanziarioScontiVal([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809710)]
+        short opReadTotaleFinanziarioScontiPerc([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809711)]
+        short opReadTotaleFinanziarioMaggiorazioniPerc([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809712)]
+        short opReadTotaleFinanziarioRecCreditiContanti([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809713)]
+        short opReadTotaleFinanziarioEntrateCont([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809714)]
+        short opReadTotaleFinanziarioUsciteCont([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809715)]
+        short opReadTotaleFinanziarioContantiVal([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809716)]
+        short opReadTotaleFinanziarioContanti([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809717)]
+        short opReadTotaleFinanziarioRecCreditiAssegni([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809718)]
+        short opReadTotaleFinanziarioEntrateAssegni([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809719)]
+        short opReadTotaleFinanziarioUsciteAssegni([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809720)]
+        short opReadTotaleFinanziarioAssegni([In] enumEPS_PERIODO Period, [In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809721)]
+        short opReadTotaleFinanziarioCredCC([In] enumEPS_PERIODO Period, [In] short NCartaCC);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809722)]
+        short opReadTotaleFinanziarioTicket([In] enumEPS_PERIODO Period, [In] short TicketNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809723)]
+        short opReadTotaleFinanziarioTasse([In] enumEPS_PERIODO Period, [In] short VatCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809724)]
+        short opReadTotaleFinanziarioApertureCassetto([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809725)]
+        short opReadTotaleFinanziarioFatture([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809726)]
+        short opReadTotaleFinanziarioRicevute([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809727)]
+        short opReadTotaleFinanziarioScontriniFiscali([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809728)]
+        short opReadTotaleFinanziarioScontriniMemoriaFiscale([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809729)]
+        short opReadTotaleFinanziarioScontriniNonFiscali([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809730)]
+        short opReadTotaleFinanziarioContantiConDesc([In] enumEPS_PERIODO Period, [In] short NContante);
+
+        [DispId(1745027342)]
+        string LastDescContante
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027342)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027341)]
+        short LastNumFatt
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027341)]
+            get;
+        }
+
+        [DispId(1745027340)]
+        short LastNRigheFatt
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027340)]
+            get;
+        }
+
+        [DispId(1745027339)]
+        short LastNRigheBiancheFatt
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027339)]
+            get;
+        }
+
+        [DispId(1745027338)]
+        bool LastStampaIntestazione
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027338)]
+            get;
+        }
+
+        [DispId(1745027337)]
+        string LastDescEsenzione
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027337)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027336)]
+        int LastNum
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027336)]
+            get;
+        }
+
+        [DispId(1745027335)]
+        short LastParametroDaLeggere
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027335)]
+            get;
+        }
+
+        [DispId(1745027334)]
+        short LastDatoLetto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027334)]
+            get;
+        }
+
+        [DispId(1745027333)]
+        int LastTotalePezziLetti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027333)]
+            get;
+        }
+
+        [DispId(1745027332)]
+        decimal LastTotaleImportiLetti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027332)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027331)]
+        int LastTotaleConteggiLetti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027331)]
+            get;
+        }
+
+        [DispId(1745027330)]
+        decimal LastImponibileLetto
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027330)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        /// <summary>
+        /// This counter is a double, so fractional piece counts (for example weighed goods) are
+        /// kept rather than truncated.
+        /// </summary>
+        [DispId(1745027329)]
+        double LastTotalePezziRepartoLetti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027329)]
+            get;
+        }
+
+        /// <summary>
+        /// InvoiceNumber is an int. The value is not range-checked here against the short-typed
+        /// invoice parameters set elsewhere.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809811)]
+        short opFattura([In] short OperatorCode, [In] int InvoiceNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809812)]
+        short opRicFiscale([In] short OperatorCode, [In] int FiscalDocumentNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809813)]
+        short opPromoAgg([In] short OperatorCode, [In] short RowNumber, [In] [MarshalAs(UnmanagedType.BStr)] string Description);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809814)]
+        short opReadTotaleFinanziarioChiusureGiornaliere([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809815)]
+        short opReadTotaleFinanziarioFiscaleGiornaliero([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809816)]
+        short opReadTotaleFinanziarioMaggiorazioniVal([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809817)]
+        short opReadNumeroScontrino([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809818)]
+        short opPrintBarcode([In] short OperatorCode, [In] short TipoBarcode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809819)]
+        short opRepartoValPlus([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809820)]
+        short opSubTotValPlus([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount);
+
+        /// <summary>
+        /// Description32 and the earlier Description20 name the text length the native side
+        /// expects. Longer strings are still marshalled in full as BSTRs, and this declaration does
+        /// not trim them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809821)]
+        short opRepartoLight([In] short OperatorCode, [In] float Quantity, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809822)]
+        short opReadStato([In] short OperatorCode);
+
+        /// <summary>
+        /// FullFilePath is passed as a plain string. The path is resolved by the native component
+        /// in its own process context, not by .NET, so relative paths depend on that process's
+        /// working directory.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809823)]
+        short opProgLogoGrafico([In] [MarshalAs(UnmanagedType.BStr)] string FullFilePath);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809824)]
+        short opZDGFENumPro([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short TicketStart, [In] short TicketEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809825)]
+        short opZDGFEDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        /// <summary>
+        /// firstRead is a VARIANT_BOOL flag passed on each call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809826)]
+        short opReadDGFENumPro([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short TicketStart, [In] short TicketEnd, [In] bool firstRead);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809827)]
+        short opReadDGFEDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] bool firstRead);
+
+        [DispId(1745027469)]
+        string LastModel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027469)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027468)]
+        string LastOEM
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027468)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027467)]
+        string LastMatrFiscExtended
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027467)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027466)]
+        bool LastTotAC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027466)]
+            get;
+        }
+
+        [DispId(1745027465)]
+        string LastCPUsw
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027465)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027464)]
+        string LastMFsw
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027464)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027463)]
+        string LastState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027463)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027462)]
+        int LastNS
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027462)]
+            get;
+        }
+
+        [DispId(1745027461)]
+        int LastNR
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027461)]
+            get;
+        }
+
+        [DispId(1745027460)]
+        string LastDGFE
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027460)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// Retry is a read-write property. Its value stays on the object until changed, not per
+        /// call.
+        /// </summary>
+        [DispId(1745027459)]
+        bool Retry
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027459)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027459)]
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// OCXBusy is read-only and reports the control's own state. Reading it does not issue an
+        /// operation.
+        /// </summary>
+        [DispId(1745027560)]
+        bool OCXBusy
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027560)]
+            get;
+        }
+
+        /// <summary>
+        /// TimeoutOP and TimeoutACK are shorts, so timeouts are limited to 32767 in whatever unit
+        /// the control uses.
+        /// </summary>
+        [DispId(1745027559)]
+        short TimeoutOP
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027559)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027559)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027558)]
+        short TimeoutACK
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027558)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027558)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027557)]
+        short LastTimeoutOP
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027557)]
+            get;
+        }
+
+        [DispId(1745027556)]
+        short LastTimeoutACK
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027556)]
+            get;
+        }
+
+        /// <summary>
+        /// LenCommands is an int and NotUsed is a bool. All four arguments are still marshalled on
+        /// every call regardless of the parameter's name.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809917)]
+        short opActivateESCPOSCommand([In] short OperatorCode, [In] int LenCommands, [In] bool NotUsed, [In] [MarshalAs(UnmanagedType.BStr)] string Extra);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809918)]
+        short opPaymentLight([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] enumPAYMENT_TYPE TypePayment, [In] short IndexPayment, [In] short TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809919)]
+        short opHeaderAggiuntivo([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string DescHeader);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809920)]
+        short opReadGranTotale();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809921)]
+        short opValMinusLight([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] short TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809922)]
+        short opRepartoStornoLight([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809923)]
+        short opRepartoResoLight([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809924)]
+        short opPrintBarcodeExtended([In] short OperatorCode, [In] short Position, [In] short Width, [In] short Height, [In] short HRI, [In] short HRIF, [In] [MarshalAs(UnmanagedType.BStr)] string Extra1, [In] [MarshalAs(UnmanagedType.BStr)] string Extra2, [In] short TypeBarcode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809925)]
+        short opReadDGFEState([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809926)]
+        short opDGFEFormat([In] short OperatorCode);
+
+        /// <summary>
+        /// The ticket-mode calls take a RandomNumber and Keyword pair as shorts on each call. The
+        /// same pair is passed positionally to every opT* method.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809927)]
+        short opTActiveTicketMode([In] short RandomNumber, [In] short Keyword);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809928)]
+        short opTOpenTicket([In] short RandomNumber, [In] short Keyword);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809929)]
+        short opTPrintTicket([In] short RandomNumber, [In] short Keyword, [In] short TypePrint, [In] short FontRow, [In] [MarshalAs(UnmanagedType.BStr)] string RowToPrint);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809930)]
+        short opTCloseTicket([In] short RandomNumber, [In] short Keyword);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809931)]
+        short opTCancelTicket([In] short RandomNumber, [In] short Keyword);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610809932)]
+        short opTDeactiveTicketMode([In] short RandomNumber, [In] short Keyword);
+
+        /// <summary>
+        /// The ExtendedLicense* properties are read-write strings marshalled as BSTRs.
+        /// </summary>
+        [DispId(1745027568)]
+        string ExtendedLicenseGraphic
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027568)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027568)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027567)]
+        string ExtendedLicenseTicketing
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027567)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027567)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027566)]
+        decimal LastGranTotale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027566)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027565)]
+        int LastNumAzzeramenti
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027565)]
+            get;
+        }
+
+        [DispId(1745027564)]
+        short LastDGFEState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027564)]
+            get;
+        }
+
+        [DispId(1745027563)]
+        short LastDGFEUtil
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027563)]
+            get;
+        }
+
+        [DispId(1745027562)]
+        short LastDGFENum
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027562)]
+            get;
+        }
+
+        [DispId(1745027561)]
+        bool LastIsPaymentLightGlobal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027561)]
+            get;
+        }
+
+        /// <summary>
+        /// Extra defaults to the empty string at the call site, so omitting it sends an empty BSTR,
+        /// not a null one.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810011)]
+        short opAddRowDesc([In] short OperatorCode, [In] short RowType, [In] short RowIndex, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText, [In] [MarshalAs(UnmanagedType.BStr)] string Extra = "");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810012)]
+        short opReadRigaInt([In] short HeaderRowIndex);
+
+        /// <summary>
+        /// OutputStr takes a raw string. This declaration performs no encoding or framing on it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810013)]
+        short OutputStr([In] [MarshalAs(UnmanagedType.BStr)] string OutputSt);
+
+        [DispId(1745027661)]
+        string LastDescrRigaIntestazione
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027661)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810130)]
+        short opApriScontrinoFiscale([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810131)]
+        short opStampaVisSubtotale([In] short OperatorCode, [In] enumTipoStampaVisSubTotale TypePrint, [In] [MarshalAs(UnmanagedType.BStr)] string SpareWord);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810132)]
+        short opProgPLUTable([In] short codPLU, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price1, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price2, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short DepartmentCode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810133)]
+        short opProgDirectPLUKey([In] short NPluKey, [In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810134)]
+        short opProgPS2Key([In] short PS2Key, [In] short PS2Function);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810135)]
+        short opProgSalesPromotionTable([In] short NumPromotion, [In] enumEPS_PROMO_TYPE TypePromotion, [In] short KeyboardCode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short codPLU, [In] [MarshalAs(UnmanagedType.BStr)] string DummyBytes);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810136)]
+        short opReadPLUTable([In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810137)]
+        short opReadDirectPLUKey([In] short NPluKey);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810138)]
+        short opReadPS2Key([In] short PS2Key);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810139)]
+        short opResetTotItemAmountPLU([In] short codPLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810140)]
+        short opReadSalesPromotionTable([In] short NumPromotion);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810141)]
+        short opResetSalesPromotionTableAmount([In] enumEPS_PROMO_TYPE TypePromotion, [In] short NumPromotion);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810142)]
+        short opReadSalesPromotionTableAmount([In] enumEPS_PROMO_TYPE TypePromotion, [In] short NumPromotion);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810143)]
+        short opReadTotItemAmountPLU([In] short codPLU);
+
+        /// <summary>
+        /// SocketOpen and SocketClose return an int rather than the short status used by op* calls.
+        /// Their results must not be compared against the same codes.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810144)]
+        int SocketOpen();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810145)]
+        int SocketClose();
+
+        [DispId(1745027770)]
+        short LastCodPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027770)]
+            get;
+        }
+
+        [DispId(1745027769)]
+        string LastDescPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027769)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027768)]
+        decimal LastPrice1PLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027768)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027767)]
+        decimal LastPrice2PLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027767)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027766)]
+        decimal LastPrice3PLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027766)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027765)]
+        short LastNRepPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027765)]
+            get;
+        }
+
+        [DispId(1745027764)]
+        string LastBarcodePLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027764)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027763)]
+        short LastNKey
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027763)]
+            get;
+        }
+
+        [DispId(1745027762)]
+        enumSubRim LastTipoRichiestaSubTotal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027762)]
+            get;
+        }
+
+        [DispId(1745027761)]
+        decimal LastSubRim
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027761)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027760)]
+        double LastTotItemPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027760)]
+            get;
+        }
+
+        [DispId(1745027759)]
+        decimal LastTotAmountPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027759)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027758)]
+        short LastNumPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027758)]
+            get;
+        }
+
+        [DispId(1745027757)]
+        enumEPS_PROMO_TYPE LastTypePromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027757)]
+            get;
+        }
+
+        [DispId(1745027756)]
+        short LastCodKeyPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027756)]
+            get;
+        }
+
+        [DispId(1745027755)]
+        string LastBarcodePromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027755)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027754)]
+        string LastDescPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027754)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027753)]
+        decimal LastPricePromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027753)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027752)]
+        short LastNRepPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027752)]
+            get;
+        }
+
+        [DispId(1745027751)]
+        short LastCodPLUPromo
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027751)]
+            get;
+        }
+
+        /// <summary>
+        /// COMM_Modality, RemotePrinterIPAddress and RemotePrinterTCPPortNumber configure the
+        /// network connection. The TCP port is a short, so the only ports that can be assigned
+        /// directly are 0 to 32767. Higher ports would have to be passed as their wrapped negative
+        /// short value.
+        /// </summary>
+        [DispId(1745027750)]
+        enumEPS_COMM_MODALITY COMM_Modality
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027750)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027750)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027749)]
+        string RemotePrinterIPAddress
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027749)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027749)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027748)]
+        short RemotePrinterTCPPortNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027748)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027748)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027747)]
+        short LastPS2Key
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027747)]
+            get;
+        }
+
+        [DispId(1745027746)]
+        short LastPS2Fun
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027746)]
+            get;
+        }
+
+        [DispId(1745027745)]
+        short LastTotOp1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027745)]
+            get;
+        }
+
+        [DispId(1745027744)]
+        decimal LastTotImp1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027744)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745027743)]
+        short LastTotOp2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027743)]
+            get;
+        }
+
+        [DispId(1745027742)]
+        decimal LastTotImp2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027742)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        /// <summary>
+        /// handleSocket is passed by reference in both directions. The caller must supply a
+        /// variable, and the native side may change its value.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810233)]
+        bool SocketIsOpen([In][Out] ref int handleSocket);
+
+        [DispId(1745027962)]
+        short TCPConnTimeOut
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027962)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027962)]
+            [param: In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810322)]
+        short opReadTotaleFinanziarioNoteDiCredito([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810414)]
+        short opProgMatricolaFiscale([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string MatricolaFiscale);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810415)]
+        short opResetPrinter([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810416)]
+        short opReadGranTotaleNdc();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810417)]
+        short opTestPrinter([In] short OperatorCode);
+
+        [DispId(1745028052)]
+        string ExtendedLicenseProgramming
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028052)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028052)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745028051)]
+        decimal LastGranTotaleNoteDiCredito
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028051)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810510)]
+        short opProgContanteConDescPredefinito([In] short NContante, [In] [MarshalAs(UnmanagedType.Currency)] decimal Importo);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810511)]
+        short opReadContanteConDescrizionePredefinito([In] short NContante);
+
+        [DispId(1745028146)]
+        decimal LastImportoContanteDesc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028146)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        /// <summary>
+        /// INVALID_SOCKET is exposed as a read-only int property, not a constant. Its value is
+        /// supplied by the control at run time.
+        /// </summary>
+        [DispId(1745028240)]
+        int INVALID_SOCKET
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028240)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810607)]
+        short opProgDatePeriodicalCheck([In] short dateDD, [In] short dateMM, [In] short dateYYYY);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810608)]
+        short opReadDatePeriodicalCheck();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810609)]
+        short opZDGFEDate2([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810610)]
+        short opReadDGFEDate2([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] bool firstRead);
+
+        [DispId(1745028241)]
+        DateTime LastDatePeriodicalCheck
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028241)]
+            get;
+        }
+
+        /// <summary>
+        /// InitAddress is a string, not a number, and BytesToRead is a short, so at most 32767
+        /// bytes can be requested per call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810744)]
+        short opMemoryDump([In] enum_EPS_MEMORY_DUMP MemoryType, [In] [MarshalAs(UnmanagedType.BStr)] string InitAddress, [In] short BytesToRead);
+
+        /// <summary>
+        /// The op-prefixed and unprefixed fiscal-document calls (for example opBeginFiscalDocument
+        /// and BeginFiscalDocument) are distinct members with distinct DispIds. Both occupy vtable
+        /// slots and neither can be removed without breaking the layout.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810745)]
+        short opChiudiScontrinoFiscale([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810746)]
+        short opBeginFiscalDocument([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal TotalAmount, [In] short InvoiceType, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810747)]
+        short opPrintTotalAmountFiscalDocument([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        /// <summary>
+        /// Confirmed is marshalled as a VARIANT_BOOL.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810748)]
+        short opEndFiscalDocument([In] short OperatorCode, [In] bool Confirmed, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810749)]
+        short SetInvoiceParameters([In] short InvoiceNumber, [In] short TotalNumberOfLines, [In] short TotalNumberOfHeaderLines, [In] bool PrintHeader, [In] [MarshalAs(UnmanagedType.BStr)] string TaxExemptionDescription);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810750)]
+        short SetFiscalDocParameters([In] short FiscalDocumentNumber, [In] short TotalNumberOfLines, [In] short TotalNumberOfHeaderLines, [In] bool PrintHeader, [In] bool DefaultPrintInvoiceOrFiscalDoc);
+
+        /// <summary>
+        /// This hidden method still occupies its slot. It takes eight positional arguments,
+        /// including two Currency amounts.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810751)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        short SetInvoiceManagement([In] short OperatorCode, [In] short InvoiceType, [In] short OperationType, [In] [MarshalAs(UnmanagedType.Currency)] decimal OperationAmount, [In] short VatIndex, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount, [In] [MarshalAs(UnmanagedType.BStr)] string Spare1, [In] [MarshalAs(UnmanagedType.BStr)] string Spare2);
+
+        /// <summary>
+        /// This call takes seventeen positional arguments. Six gross and VAT Currency pairs come in
+        /// a fixed order, so misplacing one pair compiles cleanly. The first amount is named
+        /// Amount1 but sits in the same position pattern as the GrosAmount pairs.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810752)]
+        short FiscalDocumentRecord([In] short OperatorCode, [In] short InvoiceType, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount1, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount1, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount2, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount2, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount3, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount3, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount4, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount4, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount5, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount5, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount6, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount6, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentType, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810753)]
+        short SetInvoiceTrailerLine([In] short TrailerLineNumber, [In] [MarshalAs(UnmanagedType.BStr)] string TrailerLineDescription);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810754)]
+        short GetInvoiceTrailerLine([In] short TrailerLineNumber);
+
+        /// <summary>
+        /// ResetCounter defaults to false at the call site, so omitting it always reads the counter
+        /// without asking for a reset.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810755)]
+        short opReadMaintenanceCounter([In] enum_EPS_MAINTENANCE_COUNTER CounterType, [In] bool ResetCounter = false);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810756)]
+        short GetInvoiceParameters();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810757)]
+        short GetFiscalDocParameters();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810758)]
+        short PrintInvoice([In] short OperatorCode, [In] int InvoiceNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810759)]
+        short PrintFiscalDocument([In] short OperatorCode, [In] int FiscalDocumentNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810760)]
+        short BeginFiscalReceipt([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810761)]
+        short CloseFiscalReceipt([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810762)]
+        short PrintRecVoid([In] short OperatorCode);
+
+        /// <summary>
+        /// The Print* family mirrors several op* calls with its own DispIds. Quantity is a float
+        /// here, so fractional quantities are rounded to single precision.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810763)]
+        short PrintRecItem([In] short OperatorCode, [In] float Quantity, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810764)]
+        short PrintRecRefund([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810765)]
+        short PrintRecVoidItem([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+
+        /// <summary>
+        /// PrintRecAjustment and PrintRecAdjustment are separate members with separate DispIds and
+        /// must both stay. They also differ from PrintRecAdjustmentVoid in the alignment enum type
+        /// they take.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810766)]
+        short PrintRecAjustment([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810767)]
+        short PrintRecTotal([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] enumPAYMENT_TYPE TypePayment, [In] short IndexPayment, [In] enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810768)]
+        short PrintRecSubtotal([In] short OperatorCode, [In] enumTipoStampaVisSubTotale TypePrint, [In] [MarshalAs(UnmanagedType.BStr)] string SpareWord);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810769)]
+        short PrintRecText([In] short OperatorCode, [In] short RowType, [In] short RowIndex, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText, [In] [MarshalAs(UnmanagedType.BStr)] string Extra = "");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810770)]
+        short GetFiscalReceiptNumber([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810771)]
+        short BeginNoFiscalReceipt([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810772)]
+        short PrintRecNormal([In] short OperatorCode, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText);
+
+        /// <summary>
+        /// As with opEndSNoFisc, the result is a VARIANT surfaced as object, so its runtime type
+        /// must be checked before use.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810773)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object EndNoFiscalReceipt([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810774)]
+        short PrintBarcode([In] short OperatorCode, [In] short Position, [In] short Width, [In] short Height, [In] short HRI, [In] short HRIF, [In] [MarshalAs(UnmanagedType.BStr)] string Extra1, [In] [MarshalAs(UnmanagedType.BStr)] string Extra2, [In] short BarcodeType, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810775)]
+        short PrinterStatus([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810776)]
+        short PrinterReset([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810777)]
+        short DisplayText([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Text, [In] short DisplayType = 0, [In] short CursorPosition = 0);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810778)]
+        short EJStatus([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810779)]
+        short Get_PrintEJData([In] short OperatorCode, [In] enumTipologiaRichiestaDGFE OperationType, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] bool firstRead);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810780)]
+        short EJFormat([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810781)]
+        short OpenDrawer([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810782)]
+        short DisableKeyboard([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810783)]
+        short EnableKeyboard([In] short OperatorCode);
+
+        /// <summary>
+        /// Number defaults to zero at the call site.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810784)]
+        short GetDailyData([In] short Index, [In] short Number = 0);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810785)]
+        short GetHistoricData([In] short Index, [In] short Number = 0);
+
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810786)]
+        short ReadGranTotal();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810787)]
+        short PrintZReport([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810788)]
+        short PrintZReport_FinancialData([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810789)]
+        short PrintFMReportByNumber([In] short OperatorCode, [In] short ZRepStart, [In] short ZRepEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810790)]
+        short PrintFMReportByDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810791)]
+        short PrintFMReportSummingByDate([In] short OperatorCode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810792)]
+        short PrintFMReportAll([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810793)]
+        short SetHeaderLine([In] short HeaderRowIndex, [In] [MarshalAs(UnmanagedType.BStr)] string RowText);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810794)]
+        short GetHeaderLine([In] short HeaderRowIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810795)]
+        short SetFiscalManufacturingSerialNumber([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string SerialNumber, [In] [MarshalAs(UnmanagedType.BStr)] string PrinterModel);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810796)]
+        short GetFiscalManufacturingSerialNumber([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810797)]
+        short SetFiscalSerialNumber([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string FiscalSerialNumber, [In] [MarshalAs(UnmanagedType.BStr)] string PrinterModel, [In] [MarshalAs(UnmanagedType.BStr)] string AreaID, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810798)]
+        short GetFiscalSerialNumber([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810799)]
+        short Get_PrintReport([In] short OperatorCode, [In] enum_EPS_REPORT OperationType, [In] short ReportType, [In] short DataIndex, [In] [MarshalAs(UnmanagedType.BStr)] string Spare, [In] bool firstRead);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810800)]
+        short Get_PrintFMReport([In] short OperatorCode, [In] enum_EPS_FM_REPORT OperationType, [In] short ReportAmountType, [In] short AccessFmMode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] short ZRepStart, [In] short ZRepEnd, [In] bool firstRead);
+
+        /// <summary>
+        /// This call takes twenty-one positional shorts and flags, with dates, Z numbers, ticket
+        /// numbers and times in start-then-end order. Swapped arguments compile without error.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810801)]
+        short Get_PrintEJReport([In] short OperatorCode, [In] enum_EPS_DGFE_REPORT OperationType, [In] short DocumentType, [In] short AccessDataMode, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] short ZRepStart, [In] short ZRepEnd, [In] short TicketStart, [In] short TicketEnd, [In] short TimeHHStart, [In] short TimeMMStart, [In] short TimeSSStart, [In] short TimeHHEnd, [In] short TimeMMEnd, [In] short TimeSSEnd, [In] bool firstRead);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810802)]
+        short SetDate([In] short dateDD, [In] short dateMM, [In] short dateYYYY, [In] short timeHH, [In] short timeMM);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810803)]
+        short GetDate();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810804)]
+        short SetDepartment([In] short DepartmentCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price1, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price2, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short SingleItem, [In] short VatCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal PriceLimit, [In] short PrintoutGroup, [In] short GoodsTypologyCollection, [In] [MarshalAs(UnmanagedType.BStr)] string MeasureUnit);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810805)]
+        short GetDepartment([In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810806)]
+        short SetPLU([In] short CodePLU, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price1, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price2, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price3, [In] short DepartmentCode, [In] [MarshalAs(UnmanagedType.BStr)] string Barcode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810807)]
+        short GetPLU([In] short CodePLU);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810808)]
+        short SetVatTable([In] short VatCode, [In] float VatPercentage);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810809)]
+        short GetVatTable([In] short VatCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810810)]
+        short SetFlags([In] short FlagIdx, [In] short FlagValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810811)]
+        short GetFlags([In] short FlagIdx);
+
+        /// <summary>
+        /// SetConfigurazion and GetConfigurazion are hidden, and SetConfiguration and
+        /// GetConfiguration below have the same signatures. All four keep their own slots and
+        /// DispIds.
+        /// </summary>
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810812)]
+        short SetConfigurazion([In] short ConfIdx, [In] short ConfValue);
+
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810813)]
+        short GetConfigurazion([In] short ConfIdx);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810814)]
+        short SetHeaderFont([In] short HeaderRowIndex, [In] short RowFont);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810815)]
+        short GetHeaderFont([In] short HeaderRowIndex);
+
+        /// <summary>
+        /// TextAlignment here uses enum_EPS_DISPLAY_ALIGNMENT, not enumEPS_ALIGNLIGHT as in the
+        /// other PrintRec* calls. Values are passed as the enum's underlying integer.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810816)]
+        short PrintRecAdjustmentVoid([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] enum_EPS_DISPLAY_ALIGNMENT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810817)]
+        short PrintRecTotalVoid([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount, [In] enumPAYMENT_TYPE PaymentType, [In] short PaymentIndex, [In] enum_EPS_DISPLAY_ALIGNMENT TextAlignment);
+
+        [DispId(1745028365)]
+        bool LastMaintenanceCounterReset
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028365)]
+            get;
+        }
+
+        [DispId(1745028364)]
+        enum_EPS_MAINTENANCE_COUNTER LastMaintenanceCounterType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028364)]
+            get;
+        }
+
+        [DispId(1745028363)]
+        int LastMaintenanceCounterValue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028363)]
+            get;
+        }
+
+        [DispId(1745028362)]
+        enum_EPS_MEMORY_DUMP LastMemoryDumpType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028362)]
+            get;
+        }
+
+        [DispId(1745028361)]
+        string LastMemoryDumpHexInitAddressToRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028361)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028360)]
+        short LastMemoryDumpBytesToRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028360)]
+            get;
+        }
+
+        [DispId(1745028359)]
+        string LastMemoryDump
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028359)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028358)]
+        short LastFiscalDocNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028358)]
+            get;
+        }
+
+        [DispId(1745028357)]
+        short LastFiscalDocNumberOfLines
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028357)]
+            get;
+        }
+
+        [DispId(1745028356)]
+        short LastFiscalDocNumberOfHeaderLines
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028356)]
+            get;
+        }
+
+        [DispId(1745028355)]
+        bool LastFiscalDocPrintHeader
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028355)]
+            get;
+        }
+
+        [DispId(1745028354)]
+        bool LastFiscalDocDefaultPrintFiscalDoc
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028354)]
+            get;
+        }
+
+        [DispId(1745028353)]
+        short LastTrailerLineNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028353)]
+            get;
+        }
+
+        [DispId(1745028352)]
+        string LastTrailerLineDescription
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028352)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028351)]
+        string LastFSN
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028351)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028350)]
+        string LastAPPROVAL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028350)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028349)]
+        string LastAREAID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028349)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028348)]
+        short LastSec
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028348)]
+            get;
+        }
+
+        [DispId(1745028347)]
+        short LastZReportNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028347)]
+            get;
+        }
+
+        [DispId(1745028346)]
+        short LastTicketNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028346)]
+            get;
+        }
+
+        [DispId(1745028345)]
+        short LastDocType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028345)]
+            get;
+        }
+
+        [DispId(1745028344)]
+        short LastRowFont
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028344)]
+            get;
+        }
+
+        [DispId(1745028343)]
+        short LastOperationType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028343)]
+            get;
+        }
+
+        [DispId(1745028342)]
+        short LastEJRowNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028342)]
+            get;
+        }
+
+        [DispId(1745028341)]
+        DateTime LastTimeStamp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028341)]
+            get;
+        }
+
+        [DispId(1745028340)]
+        string LastFMData
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028340)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028339)]
+        string LastReportData
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028339)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// OEMStringConversion is a read-write flag. It stays set on the object for later calls.
+        /// </summary>
+        [DispId(1745028546)]
+        bool OEMStringConversion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028546)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028546)]
+            [param: In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810929)]
+        short PrintRecAdjustment([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] [MarshalAs(UnmanagedType.Currency)] decimal AdjustmentAmount, [In] short AdjustmentKind, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810930)]
+        short GetForeignCurrency([In] short CurrencyCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610810931)]
+        short SetForeignCurrency([In] short CurrencyCode, [In] [MarshalAs(UnmanagedType.BStr)] string CurrencyDescription, [In] double CurrencyChangeRate, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [DispId(1745028549)]
+        short LastForeignCurrencyCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028549)]
+            get;
+        }
+
+        [DispId(1745028548)]
+        string LastForeignCurrencyDescription
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028548)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745028547)]
+        double LastForeignCurrencyChangeRate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028547)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811039)]
+        short SetInvoiceCustomerHeaderLine([In] short OperatorCode, [In] short RowIndex, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText, [In] [MarshalAs(UnmanagedType.BStr)] string Extra = "");
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811040)]
+        short opReadTotaleFinanziarioPrimoNrUltimoNrFattura([In] enumEPS_PERIODO Period);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811041)]
+        short opReadTotaleFinanziarioTasseFatture([In] enumEPS_PERIODO Period, [In] short VatCode);
+
+        /// <summary>
+        /// Number defaults to zero at the call site.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811150)]
+        short GetData([In] enumEPS_PERIODO Period, [In] short Index, [In] short Number = 0);
+
+        [DispId(1745028770)]
+        short LastNCategoryPLU
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745028770)]
+            get;
+        }
+
+        /// <summary>
+        /// CodPLUExt is a short and ean13 is a string. Both are passed on each extended PLU call,
+        /// and this declaration does not validate the barcode's length or digits.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811258)]
+        short SetPluExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short CatNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811259)]
+        short EditPluPriceExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811260)]
+        short ErasePluExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811370)]
+        short GetPLUExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811371)]
+        short GetPLUPriceExt([In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811482)]
+        short GetPrintResetPluTotalsExt([In] short OperatorCode, [In] short RegisterOperation, [In] short CodPLUExt, [In] [MarshalAs(UnmanagedType.BStr)] string ean13);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811593)]
+        short BeginFiscalDocument([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal TotalAmount, [In] short InvoiceType, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811594)]
+        short PrintTotalAmountFiscalDocument([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811595)]
+        short EndFiscalDocument([In] short OperatorCode, [In] bool Confirmed, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        /// <summary>
+        /// TimeOut is an int here, unlike the short timeout properties.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811706)]
+        short BeginInsertion([In] short OperatorCode, [In] int TimeOut, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811707)]
+        short EndInsertion([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811708)]
+        short BeginRemoval([In] short OperatorCode, [In] int TimeOut, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811709)]
+        short EndRemoval([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811820)]
+        short AdditionalFiscalDocumentHeader([In] short OperatorCode, [In] enumEPS_ADDITIONAL_FISCAL_DOCUMENT_HEADER_LOCATION AdditionalHeaderLocation, [In] short RowIndex, [In] short RowFont, [In] [MarshalAs(UnmanagedType.BStr)] string RowText, [In] [MarshalAs(UnmanagedType.BStr)] string Extra = "");
+
+        /// <summary>
+        /// EjContentFile is a path string resolved by the native component.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610811931)]
+        short QueryContent([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short DDEnd, [In] short MMEnd, [In] short YYYYEnd, [In] [MarshalAs(UnmanagedType.BStr)] string EjContentFile);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812044)]
+        short PrintRecRefundVoid([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description32, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] enumEPS_ALIGNLIGHT TextAlignment);
+
+        /// <summary>
+        /// codPLU is an int here but a short in the older PLU calls. PLU codes above 32767 can only
+        /// be passed through this method.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812157)]
+        short PrintRecPlu([In] short OperatorCode, [In] short OperationKind, [In] int codPLU, [In] [MarshalAs(UnmanagedType.BStr)] string ean13, [In] float Quantity, [In] enumEPS_ALIGNLIGHT TextAlignment, [In] [MarshalAs(UnmanagedType.BStr)] string Spare);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812274)]
+        short opClientServerMode();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812275)]
+        short opProductData([In] [MarshalAs(UnmanagedType.BStr)] string ProductCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short PriceKind, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812276)]
+        short opMissingProductData();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812277)]
+        short opProductDataForDisplay([In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short PriceKind, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price);
+
+        [DispId(1745029887)]
+        enumEPS_OPERATING_MODE OPERATING_Mode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029887)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029887)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745029886)]
+        string LastRxDataInClientServerMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745029886)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812397)]
+        short SetConfiguration([In] short ConfIdx, [In] short ConfValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812398)]
+        short GetConfiguration([In] short ConfIdx);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812518)]
+        short SetSerialNumber_Greece([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string SerialNumber, [In] [MarshalAs(UnmanagedType.BStr)] string productionYear);
+
+        /// <summary>
+        /// This hidden method returns void, so it reports no status. Failures can surface only as a
+        /// COM exception.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812633)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        void CommunicationTest();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812753)]
+        short ReadGrandTotal();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812868)]
+        short SetCategory([In] short CatNumber, [In] [MarshalAs(UnmanagedType.BStr)] string Description20);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610812986)]
+        short ReadCategory([In] short CatNumber);
+
+        [DispId(1745030598)]
+        short LastNCategory
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030598)]
+            get;
+        }
+
+        [DispId(1745030597)]
+        string LastDescCategory
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030597)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// Spare defaults to zero at the call site.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813104)]
+        short GetGrandTotal([In] short GrandTotalCode, [In] short Spare = 0);
+
+        [DispId(1745030715)]
+        short LastGrandTotalCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030715)]
+            get;
+        }
+
+        [DispId(1745030834)]
+        int LastInvoiceStartNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030834)]
+            get;
+        }
+
+        [DispId(1745030833)]
+        int LastInvoiceEndNumber
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030833)]
+            get;
+        }
+
+        [DispId(1745030838)]
+        int LastTotalDocumentClassI
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030838)]
+            get;
+        }
+
+        [DispId(1745030837)]
+        int LastTotalDocumentClassIII
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030837)]
+            get;
+        }
+
+        [DispId(1745030836)]
+        decimal LastAmountFromScale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030836)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        /// <summary>
+        /// LastWeightFromScale is an int, while LastAmountFromScale is Currency. Weight carries no
+        /// fractional part through this property.
+        /// </summary>
+        [DispId(1745030835)]
+        int LastWeightFromScale
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030835)]
+            get;
+        }
+
+        [DispId(1745030841)]
+        decimal LastTotalDiscountDep
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030841)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745030840)]
+        decimal LastTotalDiscountSubtotal
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030840)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745030839)]
+        int LastTotalItemRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030839)]
+            get;
+        }
+
+        [DispId(1745030843)]
+        decimal LastTotalGrossAmount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030843)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745030842)]
+        decimal LastTotalVatAmount
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030842)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [DispId(1745030844)]
+        decimal LastTotalAmountRead
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745030844)]
+            [return: MarshalAs(UnmanagedType.Currency)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813238)]
+        short CashIncoming([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813239)]
+        short CashOutcoming([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal Amount);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813361)]
+        short PrintXReport([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813483)]
+        short SetOperatorParameters([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short CodOprSegr, [In] float Percentage);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813484)]
+        short ReadOperatorParameters([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813601)]
+        short GetPrinterInformation([In] short OperatorCode);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813607)]
+        short SetPS2Key([In] short PS2Key, [In] short PS2Function);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813608)]
+        short ReadPS2Key([In] short PS2Key);
+
+        [DispId(1745031346)]
+        string LastPrinterModel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031346)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031345)]
+        string LastPrinterVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031345)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031344)]
+        string LastPrinterCountry
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031344)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031343)]
+        string LastPrFontCodePage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031343)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031342)]
+        string LastEjFontCodePage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031342)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031341)]
+        string LastKernelVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031341)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031340)]
+        string LastFiscalEngineVersion
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031340)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031339)]
+        string LastConfigurationCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031339)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031338)]
+        string LastCustomizationCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031338)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745031337)]
+        string LastCountryDependentField
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031337)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// This call takes twelve Currency arguments after OperatorCode, in gross-then-VAT pairs
+        /// for six rates. Only their order tells them apart.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813736)]
+        short UpdateTaxTotals([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount1, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount1, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount2, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount2, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount3, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount3, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount4, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount4, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount5, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount5, [In] [MarshalAs(UnmanagedType.Currency)] decimal GrosAmount6, [In] [MarshalAs(UnmanagedType.Currency)] decimal VatAmount6);
+
+        [DispId(1745031465)]
+        short LastDGFESize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745031465)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813855)]
+        short QueryContentByNumbers([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber, [In] [MarshalAs(UnmanagedType.BStr)] string EjContentFile);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610813973)]
+        short opReadDGFEByNumbers([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber, [In] bool firstRead);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814091)]
+        short opZDGFEByNumbers([In] short OperatorCode, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814214)]
+        short Get_PrintEJDataByNumbers([In] short OperatorCode, [In] enumTipologiaRichiestaDGFE OperationType, [In] enumTipologiaScontrinoDGFE ReceiptType, [In] short DDStart, [In] short MMStart, [In] short YYYYStart, [In] short StartNumber, [In] short EndNumber, [In] bool firstRead);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814333)]
+        short GetPrinterConfigAndStatus([In] short OperatorCode, [In] short Parameter, [In] short Index);
+
+        [DispId(1745032064)]
+        string LastParameter
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032064)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745032063)]
+        string LastIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032063)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745032062)]
+        string LastConfigAndStatus
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032062)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745032065)]
+        string LastRxFrameInDirectIoMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745032065)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        /// <summary>
+        /// InputString is sent as a raw BSTR. Any reply is read from LastRxFrameInDirectIoMode, not
+        /// from the short return value.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814461)]
+        short DirectIO([In] [MarshalAs(UnmanagedType.BStr)] string InputString);
+
+        /// <summary>
+        /// Password is a short, so it can only be a number between -32768 and 32767.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610814585)]
+        short PrinterFiscalization([In] short OperatorCode, [In] short Password);
+    }
+}
