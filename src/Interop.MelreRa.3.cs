@@ -142,36 +142,36 @@ namespace MelreRa
         /// into callers at compile time.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003009b)]
-        short opReparto([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
+        short opReparto([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003009c)]
         short opRepartoPercPlus([In] short OperatorCode, [In] float PercReparto);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003009d)]
         short opRepartoPercMinus([In] short OperatorCode, [In] float PercReparto);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003009e)]
-        short opRepartoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
+        short opRepartoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
         /// <summary>
         /// Quantity is a float. A fractional quantity like 0.3 is sent as 0.300000012, so the
         /// component sees the binary approximation.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003009f)]
-        short opRepartoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
+        short opRepartoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x600300a0)]
-        short opRepartoStorno([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
+        short opRepartoStorno([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x600300a1)]
-        short opRepartoStornoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
+        short opRepartoStornoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x600300a2)]
-        short opRepartoStornoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
+        short opRepartoStornoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x600300a3)]
-        short opRepartoReso([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
+        short opRepartoReso([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x600300a4)]
-        short opRepartoResoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
+        short opRepartoResoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
         /// <summary>
         /// Unlike its sibling methods, DepartmentCode here is passed by reference ([In, Out] ref
         /// short). Callers must pass a variable rather than a literal, and the value may differ
         /// after the call returns.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x600300a5)]
-        short opRepartoResoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In, Out] ref short DepartmentCode, [In] short PriceKind = 1, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
+        short opRepartoResoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In, Out] ref short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [Optional, DefaultParameterValue("0000000000000000000000000000000000000000"), In, MarshalAs(UnmanagedType.BStr)] string ProductCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x600300a6)]
         short opRiavvioStampaDaFineCarta([In] short OperatorCode);
         /// <summary>

@@ -242,7 +242,7 @@ namespace MelreRa {
       [In, MarshalAs(UnmanagedType.BStr)] string Description20, 
       [In, MarshalAs(UnmanagedType.Currency)] decimal Price, 
       [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, 
-      [In, MarshalAs(UnmanagedType.I2)] short PriceKind = 1, 
+      [Optional()] [In, MarshalAs(UnmanagedType.I2), DefaultParameterValue((short)1)] short PriceKind, 
       [Optional()] [In, DefaultParameterValue("0000000000000000000000000000000000000000"), MarshalAs(UnmanagedType.BStr)] string ProductCode);
     
     [DispId(1610809500)]
@@ -265,7 +265,7 @@ namespace MelreRa {
       [In, MarshalAs(UnmanagedType.I2)] short IntQuantity, 
       [In, MarshalAs(UnmanagedType.Currency)] decimal Price, 
       [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, 
-      [In, MarshalAs(UnmanagedType.I2)] short PriceKind = 1, 
+      [Optional()] [In, MarshalAs(UnmanagedType.I2), DefaultParameterValue((short)1)] short PriceKind, 
       [Optional()] [In, DefaultParameterValue("0000000000000000000000000000000000000000"), MarshalAs(UnmanagedType.BStr)] string ProductCode);
     
     /// <summary>
@@ -278,7 +278,7 @@ namespace MelreRa {
       [In, MarshalAs(UnmanagedType.R4)] float Quantity, 
       [In, MarshalAs(UnmanagedType.Currency)] decimal Price, 
       [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, 
-      [In, MarshalAs(UnmanagedType.I2)] short PriceKind = 1, 
+      [Optional()] [In, MarshalAs(UnmanagedType.I2), DefaultParameterValue((short)1)] short PriceKind, 
       [Optional()] [In, DefaultParameterValue("0000000000000000000000000000000000000000"), MarshalAs(UnmanagedType.BStr)] string ProductCode);
     
     [DispId(1610809504)]
@@ -287,7 +287,7 @@ namespace MelreRa {
       [In, MarshalAs(UnmanagedType.BStr)] string Description20, 
       [In, MarshalAs(UnmanagedType.Currency)] decimal Price, 
       [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, 
-      [In, MarshalAs(UnmanagedType.I2)] short PriceKind = 1, 
+      [Optional()] [In, MarshalAs(UnmanagedType.I2), DefaultParameterValue((short)1)] short PriceKind, 
       [Optional()] [In, DefaultParameterValue("0000000000000000000000000000000000000000"), MarshalAs(UnmanagedType.BStr)] string ProductCode);
     
     [DispId(1610809505)]
@@ -297,7 +297,7 @@ namespace MelreRa {
       [In, MarshalAs(UnmanagedType.R4)] float Quantity, 
       [In, MarshalAs(UnmanagedType.Currency)] decimal Price, 
       [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, 
-      [In, MarshalAs(UnmanagedType.I2)] short PriceKind = 1, 
+      [Optional()] [In, MarshalAs(UnmanagedType.I2), DefaultParameterValue((short)1)] short PriceKind, 
       [Optional()] [In, DefaultParameterValue("0000000000000000000000000000000000000000"), MarshalAs(UnmanagedType.BStr)] string ProductCode);
     
     [DispId(1610809506)]
@@ -307,7 +307,7 @@ namespace MelreRa {
       [In, MarshalAs(UnmanagedType.I2)] short IntQuantity, 
       [In, MarshalAs(UnmanagedType.Currency)] decimal Price, 
       [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, 
-      [In, MarshalAs(UnmanagedType.I2)] short PriceKind = 1, 
+      [Optional()] [In, MarshalAs(UnmanagedType.I2), DefaultParameterValue((short)1)] short PriceKind, 
       [Optional()] [In, DefaultParameterValue("0000000000000000000000000000000000000000"), MarshalAs(UnmanagedType.BStr)] string ProductCode);
     
     [DispId(1610809507)]
@@ -316,7 +316,7 @@ namespace MelreRa {
       [In, MarshalAs(UnmanagedType.BStr)] string Description, 
       [In, MarshalAs(UnmanagedType.Currency)] decimal Price, 
       [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, 
-      [In, MarshalAs(UnmanagedType.I2)] short PriceKind = 1, 
+      [Optional()] [In, MarshalAs(UnmanagedType.I2), DefaultParameterValue((short)1)] short PriceKind, 
       [Optional()] [In, DefaultParameterValue("0000000000000000000000000000000000000000"), MarshalAs(UnmanagedType.BStr)] string ProductCode);
     
     [DispId(1610809508)]
@@ -326,7 +326,7 @@ namespace MelreRa {
       [In, MarshalAs(UnmanagedType.I2)] short IntQuantity, 
       [In, MarshalAs(UnmanagedType.Currency)] decimal Price, 
       [In, MarshalAs(UnmanagedType.I2)] short DepartmentCode, 
-      [In, MarshalAs(UnmanagedType.I2)] short PriceKind = 1, 
+      [Optional()] [In, MarshalAs(UnmanagedType.I2), DefaultParameterValue((short)1)] short PriceKind, 
       [Optional()] [In, DefaultParameterValue("0000000000000000000000000000000000000000"), MarshalAs(UnmanagedType.BStr)] string ProductCode);
     
     /// <summary>
@@ -341,7 +341,7 @@ namespace MelreRa {
       [In, MarshalAs(UnmanagedType.R4)] float Quantity, 
       [In, MarshalAs(UnmanagedType.Currency)] decimal Price, 
       [In, Out, MarshalAs(UnmanagedType.I2)] ref short DepartmentCode, 
-      [In, MarshalAs(UnmanagedType.I2)] short PriceKind = 1, 
+      [Optional()] [In, MarshalAs(UnmanagedType.I2), DefaultParameterValue((short)1)] short PriceKind, 
       [Optional()] [In, DefaultParameterValue("0000000000000000000000000000000000000000"), MarshalAs(UnmanagedType.BStr)] string ProductCode);
     
     [DispId(1610809510)]

@@ -170,7 +170,7 @@ namespace MelreRa
 
 		[DispId(1610809499)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short opReparto([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opReparto([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] [Optional] [DefaultParameterValue((short)1)] short PriceKind, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
 		[DispId(1610809500)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -182,35 +182,35 @@ namespace MelreRa
 
 		[DispId(1610809502)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short opRepartoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] [Optional] [DefaultParameterValue((short)1)] short PriceKind, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
 		[DispId(1610809503)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short opRepartoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] [Optional] [DefaultParameterValue((short)1)] short PriceKind, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
 		[DispId(1610809504)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short opRepartoStorno([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoStorno([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] [Optional] [DefaultParameterValue((short)1)] short PriceKind, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
 		[DispId(1610809505)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short opRepartoStornoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoStornoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] [Optional] [DefaultParameterValue((short)1)] short PriceKind, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
 		[DispId(1610809506)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short opRepartoStornoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoStornoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] [Optional] [DefaultParameterValue((short)1)] short PriceKind, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
 		[DispId(1610809507)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short opRepartoReso([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoReso([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] [Optional] [DefaultParameterValue((short)1)] short PriceKind, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
 		[DispId(1610809508)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short opRepartoResoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoResoQInt([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] [Optional] [DefaultParameterValue((short)1)] short PriceKind, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
 		[DispId(1610809509)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		short opRepartoResoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] [Out] ref short DepartmentCode, [In] short PriceKind = 1, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoResoQDec([In] short OperatorCode, [In] [MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In] [MarshalAs(UnmanagedType.Currency)] decimal Price, [In] [Out] ref short DepartmentCode, [In] [Optional] [DefaultParameterValue((short)1)] short PriceKind, [In] [MarshalAs(UnmanagedType.BStr)][Optional] [DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
 		[DispId(1610809510)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

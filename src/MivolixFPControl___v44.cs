@@ -162,7 +162,7 @@ namespace MelreRa
 		/// DepartmentCode, because COM passes arguments by position.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809499)]
-		short opReparto([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opReparto([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809500)]
 		short opRepartoPercPlus([In] short OperatorCode, [In] float PercReparto);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809501)]
@@ -172,30 +172,30 @@ namespace MelreRa
 		/// through this overload.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809502)]
-		short opRepartoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 		/// <summary>
 		/// Quantity is a 32-bit float. Fractional quantities such as 0.1 are sent as the nearest
 		/// float, not as an exact decimal.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809503)]
-		short opRepartoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809504)]
-		short opRepartoStorno([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoStorno([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809505)]
-		short opRepartoStornoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoStornoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809506)]
-		short opRepartoStornoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoStornoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809507)]
-		short opRepartoReso([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoReso([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809508)]
-		short opRepartoResoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoResoQInt([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] short IntQuantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In] short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 		/// <summary>
 		/// Unlike its sibling methods, DepartmentCode here is passed by reference with In and Out.
 		/// The caller must supply a variable, and the COM side may write a value back into it after
 		/// the call.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809509)]
-		short opRepartoResoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In, Out] ref short DepartmentCode, [In] short PriceKind = 1, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
+		short opRepartoResoQDec([In] short OperatorCode, [In, MarshalAs(UnmanagedType.BStr)] string Description20, [In] float Quantity, [In, MarshalAs(UnmanagedType.Currency)] decimal Price, [In, Out] ref short DepartmentCode, [In, Optional, DefaultParameterValue((short)1)] short PriceKind, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809510)]
 		short opRiavvioStampaDaFineCarta([In] short OperatorCode);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610809511)]

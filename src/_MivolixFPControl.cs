@@ -201,7 +201,7 @@ public interface _MivolixFPControl
     [MarshalAs(UnmanagedType.BStr), In] string Description20,
     [MarshalAs(UnmanagedType.Currency), In] Decimal Price,
     [In] short DepartmentCode,
-    [In] short PriceKind = 1,
+    [In, Optional, DefaultParameterValue((short)1)] short PriceKind,
     [MarshalAs(UnmanagedType.BStr), Optional, In, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
   [DispId(1610809500)]
@@ -220,7 +220,7 @@ public interface _MivolixFPControl
     [In] short IntQuantity,
     [MarshalAs(UnmanagedType.Currency), In] Decimal Price,
     [In] short DepartmentCode,
-    [In] short PriceKind = 1,
+    [In, Optional, DefaultParameterValue((short)1)] short PriceKind,
     [MarshalAs(UnmanagedType.BStr), Optional, In, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
@@ -231,7 +231,7 @@ public interface _MivolixFPControl
     [In] float Quantity,
     [MarshalAs(UnmanagedType.Currency), In] Decimal Price,
     [In] short DepartmentCode,
-    [In] short PriceKind = 1,
+    [In, Optional, DefaultParameterValue((short)1)] short PriceKind,
     [MarshalAs(UnmanagedType.BStr), Optional, In, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
   [DispId(1610809504)]
@@ -241,7 +241,7 @@ public interface _MivolixFPControl
     [MarshalAs(UnmanagedType.BStr), In] string Description20,
     [MarshalAs(UnmanagedType.Currency), In] Decimal Price,
     [In] short DepartmentCode,
-    [In] short PriceKind = 1,
+    [In, Optional, DefaultParameterValue((short)1)] short PriceKind,
     [MarshalAs(UnmanagedType.BStr), Optional, In, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
   [DispId(1610809505)]
@@ -252,7 +252,7 @@ public interface _MivolixFPControl
     [In] float Quantity,
     [MarshalAs(UnmanagedType.Currency), In] Decimal Price,
     [In] short DepartmentCode,
-    [In] short PriceKind = 1,
+    [In, Optional, DefaultParameterValue((short)1)] short PriceKind,
     [MarshalAs(UnmanagedType.BStr), Optional, In, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
@@ -263,7 +263,7 @@ public interface _MivolixFPControl
     [In] short IntQuantity,
     [MarshalAs(UnmanagedType.Currency), In] Decimal Price,
     [In] short DepartmentCode,
-    [In] short PriceKind = 1,
+    [In, Optional, DefaultParameterValue((short)1)] short PriceKind,
     [MarshalAs(UnmanagedType.BStr), Optional, In, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
@@ -273,7 +273,7 @@ public interface _MivolixFPControl
     [MarshalAs(UnmanagedType.BStr), In] string Description,
     [MarshalAs(UnmanagedType.Currency), In] Decimal Price,
     [In] short DepartmentCode,
-    [In] short PriceKind = 1,
+    [In, Optional, DefaultParameterValue((short)1)] short PriceKind,
     [MarshalAs(UnmanagedType.BStr), Optional, In, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
   [DispId(1610809508)]
@@ -284,7 +284,7 @@ public interface _MivolixFPControl
     [In] short IntQuantity,
     [MarshalAs(UnmanagedType.Currency), In] Decimal Price,
     [In] short DepartmentCode,
-    [In] short PriceKind = 1,
+    [In, Optional, DefaultParameterValue((short)1)] short PriceKind,
     [MarshalAs(UnmanagedType.BStr), Optional, In, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
   [MethodImpl(MethodImplOptions.InternalCall)]
@@ -295,7 +295,7 @@ public interface _MivolixFPControl
     [In] float Quantity,
     [MarshalAs(UnmanagedType.Currency), In] Decimal Price,
     [In, Out] ref short DepartmentCode,
-    [In] short PriceKind = 1,
+    [In, Optional, DefaultParameterValue((short)1)] short PriceKind,
     [MarshalAs(UnmanagedType.BStr), Optional, In, DefaultParameterValue("0000000000000000000000000000000000000000")] string ProductCode);
 
   [DispId(1610809510)]
