@@ -33,6 +33,13 @@ namespace MelreRa
 		void Reset();
 	}
 
+	[ComImport]
+	[Guid("53D269F7-FD64-4520-9A5F-7A3CB1D91591")]
+	[CoClass(typeof(ejFileClassClass))]
+	public interface ejFileClass : _ejFileClass
+	{
+	}
+
 	/// <summary>
 	/// This signature must match FPError in the interface above, including the ref short and ref
 	/// int, or the event cannot be bound.

@@ -1594,5 +1594,7 @@ namespace MelreRa
         [DispId(1610814585)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern short PrinterFiscalization([In] short OperatorCode, [In] short Password);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __MivolixFPControl_FPErrorEventHandler FPError;
     }
 }
