@@ -1,9 +1,7 @@
 namespace MelreRa
 {
     using System;
-    using System.Collections;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
     internal sealed partial class __MivolixFPControl_EventProvider
@@ -25,9 +23,9 @@ namespace MelreRa
         }
 
         /// <summary>
-        /// Cleanup called by Dispose. This is not a destructor: it only shares the name. Unadvises
-        /// every sink still advised and releases the connection point. It runs at teardown, so it
-        /// swallows every exception instead of throwing.
+        /// Cleanup called by Dispose; not a destructor, it only shares the name. Unadvises every
+        /// sink still advised and releases the connection point. It runs at teardown, so it must
+        /// not throw.
         /// </summary>
         private void Finalize()
         {
@@ -36,38 +34,15 @@ namespace MelreRa
             {
                 if (this.m_ConnectionPoint != null)
                 {
-                    if (this.m_aEventSinkHelpers != null)
+                    foreach (__MivolixFPControl_SinkHelper helper in this.m_aEventSinkHelpers)
                     {
-                        int count = this.m_aEventSinkHelpers.Count;
-                        for (int index = 0; index < count; index++)
-                        {
-                            __MivolixFPControl_SinkHelper helper = (__MivolixFPControl_SinkHelper) this.m_aEventSinkHelpers[index];
-                            try
-                            {
-                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            }
-                            catch (Exception)
-                            {
-                                // One failed unadvise must not keep the others from running.
-                            }
-                        }
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
-                    try
-                    {
-                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                    }
-                    catch (Exception)
-                    {
-                        // Throws PlatformNotSupportedException where COM is not supported.
-                    }
-                    // Cleared so a second Dispose does not unadvise or release again.
-                    this.m_ConnectionPoint = null;
-                    this.m_aEventSinkHelpers = null;
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 }
             }
             catch (Exception)
             {
-                // Teardown must not throw.
             }
             finally
             {
