@@ -1306,24 +1306,24 @@ namespace MelreRa {
         /// </summary>
         [DispId(1745027559)]
         short TimeoutOP {
+            [DispId(1745027559)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
             [param: In]
             [DispId(1745027559)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
-            [DispId(1745027559)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
         }
 
         [DispId(1745027558)]
         short TimeoutACK {
+            [DispId(1745027558)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
             [param: In]
             [DispId(1745027558)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
-            [DispId(1745027558)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
         }
 
         [DispId(1745027557)]
@@ -1421,15 +1421,15 @@ namespace MelreRa {
         /// </summary>
         [DispId(1745027567)]
         string ExtendedLicenseTicketing {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027567)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027567)]
             set;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027567)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
         }
 
         [DispId(1745027566)]
@@ -1779,13 +1779,13 @@ namespace MelreRa {
         /// </summary>
         [DispId(1745027962)]
         short TCPConnTimeOut {
+            [DispId(1745027962)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027962)]
             set;
-            [DispId(1745027962)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
         }
 
         [DispId(1610810322)]
@@ -2327,13 +2327,13 @@ namespace MelreRa {
         /// </summary>
         [DispId(1745028546)]
         bool OEMStringConversion {
+            [DispId(1745028546)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745028546)]
             set;
-            [DispId(1745028546)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
         }
 
         [DispId(1610810929)]
