@@ -1301,8 +1301,8 @@ namespace MelreRa {
         }
 
         /// <summary>
-        /// The setter is declared before the getter here. For a ComImport interface this order
-        /// defines the slot layout, so swapping the accessors breaks early-bound calls.
+        /// The getter is declared before the setter, as in every version. For a ComImport interface
+        /// this order defines the slot layout, so swapping the accessors breaks early-bound calls.
         /// </summary>
         [DispId(1745027559)]
         short TimeoutOP {
@@ -1416,8 +1416,8 @@ namespace MelreRa {
         }
 
         /// <summary>
-        /// The setter precedes the getter here, the reverse of the property above. Each order is
-        /// fixed for its own slots.
+        /// The getter precedes the setter here, as in the property above. The order is fixed for
+        /// its slots.
         /// </summary>
         [DispId(1745027567)]
         string ExtendedLicenseTicketing {
@@ -1775,7 +1775,7 @@ namespace MelreRa {
         bool SocketIsOpen([In, Out] ref int handleSocket);
 
         /// <summary>
-        /// Setter before getter, which fixes the vtable order.
+        /// Getter before setter, which fixes the vtable order.
         /// </summary>
         [DispId(1745027962)]
         short TCPConnTimeOut {
@@ -2323,7 +2323,7 @@ namespace MelreRa {
         }
 
         /// <summary>
-        /// Setter before getter, which fixes its two slots.
+        /// Getter before setter, which fixes its two slots.
         /// </summary>
         [DispId(1745028546)]
         bool OEMStringConversion {
