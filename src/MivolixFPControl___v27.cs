@@ -1301,29 +1301,29 @@ namespace MelreRa {
         }
 
         /// <summary>
-        /// The setter is declared before the getter here. For a ComImport interface this order
-        /// defines the slot layout, so swapping the accessors breaks early-bound calls.
+        /// The getter is declared before the setter, as in every version. For a ComImport interface
+        /// this order defines the slot layout, so swapping the accessors breaks early-bound calls.
         /// </summary>
         [DispId(1745027559)]
         short TimeoutOP {
+            [DispId(1745027559)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
             [param: In]
             [DispId(1745027559)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
-            [DispId(1745027559)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
         }
 
         [DispId(1745027558)]
         short TimeoutACK {
+            [DispId(1745027558)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
             [param: In]
             [DispId(1745027558)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
-            [DispId(1745027558)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
         }
 
         [DispId(1745027557)]
@@ -1416,20 +1416,20 @@ namespace MelreRa {
         }
 
         /// <summary>
-        /// The setter precedes the getter here, the reverse of the property above. Each order is
-        /// fixed for its own slots.
+        /// The getter precedes the setter here, as in the property above. The order is fixed for
+        /// its slots.
         /// </summary>
         [DispId(1745027567)]
         string ExtendedLicenseTicketing {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027567)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027567)]
             set;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027567)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
         }
 
         [DispId(1745027566)]
@@ -1775,17 +1775,17 @@ namespace MelreRa {
         bool SocketIsOpen([In, Out] ref int handleSocket);
 
         /// <summary>
-        /// Setter before getter, which fixes the vtable order.
+        /// Getter before setter, which fixes the vtable order.
         /// </summary>
         [DispId(1745027962)]
         short TCPConnTimeOut {
+            [DispId(1745027962)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745027962)]
             set;
-            [DispId(1745027962)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
         }
 
         [DispId(1610810322)]
@@ -2323,17 +2323,17 @@ namespace MelreRa {
         }
 
         /// <summary>
-        /// Setter before getter, which fixes its two slots.
+        /// Getter before setter, which fixes its two slots.
         /// </summary>
         [DispId(1745028546)]
         bool OEMStringConversion {
+            [DispId(1745028546)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
             [param: In]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1745028546)]
             set;
-            [DispId(1745028546)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
         }
 
         [DispId(1610810929)]
