@@ -22,7 +22,7 @@ public class BindingTests
     {
         var own = m.GetCustomAttribute<DispIdAttribute>();
         if (own != null) return own.Value;
-        var prop = m.DeclaringType!
+        var prop = m.DeclaringType
             .GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
             .FirstOrDefault(p => p.GetMethod == m || p.SetMethod == m);
         return prop?.GetCustomAttribute<DispIdAttribute>()?.Value;
@@ -34,7 +34,7 @@ public class BindingTests
 
     static string Params(MethodInfo m) => string.Join(", ", m.GetParameters().Select(p => p.ParameterType.Name));
 
-    static string? GuidOf(Type t) => t.GetCustomAttribute<GuidAttribute>()?.Value;
+    static string GuidOf(Type t) => t.GetCustomAttribute<GuidAttribute>()?.Value;
 
     [Fact]
     public void CoclassesAndClassMatchTheirInterfaces()
