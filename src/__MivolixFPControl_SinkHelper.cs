@@ -16,15 +16,15 @@ namespace MelreRa
         }
 
         /// <summary>
-        /// Called by the control through COM; a and b carry the error code and status by reference,
-        /// so the handler can change them.
+        /// Called by the control through COM; ErrorLevel and ErrorCode are passed by reference, so
+        /// the handler can change them.
         /// </summary>
-        public void FPError(ref short a, ref int b)
+        public void FPError(ref short ErrorLevel, ref int ErrorCode)
         {
             // A sink without a delegate ignores the event.
             if (this.m_FPErrorDelegate != null)
             {
-                this.m_FPErrorDelegate(ref a, ref b);
+                this.m_FPErrorDelegate(ref ErrorLevel, ref ErrorCode);
             }
         }
     }
