@@ -27,9 +27,7 @@ namespace MelreRa
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid riid = new Guid(new byte[] { 
-                0x97, 0x3a, 0x6a, 0x72, 0xf6, 0xb8, 0x34, 0x45, 0x9d, 0x2c, 0xe5, 0x1d, 0xfe, 50, 180, 0x70
-             });
+            Guid riid = typeof(__MivolixFPControl).GUID;
             // Looked up lazily so no COM connection exists while nobody listens.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
             this.m_ConnectionPoint = point;
