@@ -26,11 +26,9 @@ namespace MelreRa
 
         private void Init()
         {
-            IConnectionPoint point = null;
             Guid riid = typeof(__MivolixFPControl).GUID;
             // Looked up lazily so no COM connection exists while nobody listens.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -45,11 +43,9 @@ namespace MelreRa
                     this.Init();
                 }
                 helper = new __MivolixFPControl_SinkHelper();
-                int pdwCookie = 0;
                 // Each handler gets its own sink and cookie, so adding the same delegate twice
                 // advises twice and needs two removals.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FPErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
